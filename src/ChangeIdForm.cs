@@ -10,7 +10,6 @@ using PdfSharp.Drawing;
 using PdfSharp.Pdf;
 using System.Resources;
 using PdfSharp.Fonts;
-using PopupControl;
 
 namespace EcoStreet
 {

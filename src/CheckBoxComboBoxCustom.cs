@@ -1,5 +1,4 @@
 using System;
-using PopupControl;
 
 namespace EcoStreet
 {

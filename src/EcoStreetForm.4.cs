@@ -10,13 +10,9 @@ using System.IO;
 using System.Xml.Serialization;
 using System.Text.RegularExpressions;
 using Microsoft.Win32;
-using GoogleMapInterfaceBetweenC_sharpandHTML;
 using System.Net.Mail;
-using SEANET.UI.Panels.Planning;
 using System.Diagnostics;
-using ZetosTester.Controls.Panels;
 using System.Timers;
-using BRILETORControls;
 
 namespace EcoStreet
 {

@@ -1,30 +1,8 @@
-using EcoStreet.CheckBoxCombo;
-using EcoStreet.Communication;
-using EcoStreet.Encrypter;
-using EcoStreet.Locker;
-using EcoStreet.Licence;
-using EcoStreet.PopupForShowingUp;
-using EcoStreet.Popups;
 using EcoStreet.Properties;
-using EcoStreet.Script;
-using EcoStreet.Report;
-using EcoStreet.Serialization;
-using EcoStreet.TaskScheduller;
-using EcoStreet.TimeDay;
-using EcoStreet.Updater;
-using EcoStreet.PopUpControls.User;
-using Energy_Saving_Calculator;
-using SoftwareLocker.Log;
-using SoftwareLockerProtection;
-using SoftwareLockerProtection.Protection;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using SoftwareLockerProtection.DialogWindow;
-using SoftwareLockerProtection.License;
-using Logger = SoftwareLocker.Log.Logger;
-using PopUpControls;
 
 namespace EcoStreet
 {

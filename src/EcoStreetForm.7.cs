@@ -1,14 +1,11 @@
 using System;
 using System.Collections.Generic;
-using System.DirectoryServices;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.IO;
 using System.IO.Ports;
 using System.Threading;
 using System.Windows.Forms;
-using CheckBoxComboBox;
-using EnergySavingCalculator;
 using PdfSharp.Pdf;
 using PdfSharp.Drawing;
 using SoftwareLocker;

@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using Communication_Protocol;
-using Drawing_Support;
 
 
 namespace EcoStreet
