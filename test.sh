@@ -1,16 +1,17 @@
 #!/usr/bin/env bash
-# Builds the program, the stand-ins and the tests, then runs the tests under Mono
+# Builds the program, the stand-ins (with the pseudo-terminal library) and the tests, then runs the tests under Mono
 # (on $DISPLAY, or on a new Xvfb when there is none).
 set -uo pipefail
 cd "$(dirname "$0")"
 dotnet build tests/EcoStreet.Tests.csproj -nologo -v q || exit 1
+gcc -shared -fPIC -O2 -o stubs/ecobox/ptyshim.so stubs/ecobox/ptyshim.c -ldl || exit 1
 if [ -z "${DISPLAY:-}" ]; then
   export DISPLAY=:$((100 + RANDOM % 400))
   Xvfb "$DISPLAY" -screen 0 1400x900x24 >/dev/null 2>&1 & xvfb=$!
   trap 'kill $xvfb' EXIT
   sleep 1
 fi
-MONO_IOMAP=all mono ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe \
+MONO_IOMAP=all LD_PRELOAD="$PWD/stubs/ecobox/ptyshim.so" mono ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe \
   tests/bin/Debug/net48/EcoStreet.Tests.dll -parallel none "$@" | tee /tmp/ecostreet-tests.log
 status=${PIPESTATUS[0]}
 sed -n 's/.*Total: \([0-9]*\), Errors: \([0-9]*\), Failed: \([0-9]*\), Skipped: \([0-9]*\).*/\1 \2 \3 \4/p' /tmp/ecostreet-tests.log |

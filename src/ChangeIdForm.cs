@@ -76,6 +76,7 @@ namespace EcoStreet
                         comm.IsTestingDeviceConnection = true;
                         comm.sendTestStartByte();
                         Thread.Sleep(100);
+                        comm.IsTestingDeviceConnection = false;
                         if (comm.IsDeviceConnected)
                         {
                             // The flag and LampID are set before the start byte goes out, so they
@@ -174,6 +175,7 @@ namespace EcoStreet
                         comm.IsTestingDeviceConnection = true;
                         comm.sendTestStartByte();
                         Thread.Sleep(300);
+                        comm.IsTestingDeviceConnection = false;
                         if (comm.IsDeviceConnected)
                         {
                             comm.IsIdChangingActive = true;
