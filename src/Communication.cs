@@ -27,6 +27,8 @@ namespace EcoStreet
     ///   0x0B TEST_ANY      FLAGS                                      answer 0x8B
     ///   0x0C CLO           FLAGS PERIOD PERC                          answer 0x8C
     ///   0x0D MAX           FLAGS                                      answer 0x8D
+    ///   0x0E LIMIT         FLAGS PERC (limit of max power input, %)   answer 0x8E
+    ///   0x0F DEMODULATOR   FLAGS VERSION (demodulator software)       answer 0x8F
     /// Device to PC, besides the answers: 0xE0 overheated, 0xE1 temperature normal again, 0xE2 the
     /// request was refused (the lamp does not hold it, or no lamp answered). A refused consumption
     /// request reads as -2; any other refusal leaves the flag set, so the caller times out.
@@ -36,7 +38,7 @@ namespace EcoStreet
         #region Protocol codes
         private const byte TEST = 0x01, CONSUMPTION = 0x02, REAL_SIM = 0x03, SCHEDULE = 0x04, ERASE = 0x05,
             GROUP = 0x06, UNGROUP_ALL = 0x07, SET_ID = 0x08, CHANGE_ID = 0x09, TEST_ID = 0x0A, TEST_ANY = 0x0B,
-            CLO = 0x0C, MAX = 0x0D, ANSWER = 0x80, OVERHEATED = 0xE0, NORMAL_TEMPERATURE = 0xE1, REFUSED = 0xE2;
+            CLO = 0x0C, MAX = 0x0D, LIMIT = 0x0E, DEMODULATOR = 0x0F, ANSWER = 0x80, OVERHEATED = 0xE0, NORMAL_TEMPERATURE = 0xE1, REFUSED = 0xE2;
         #endregion
 
         #region Fields
@@ -49,7 +51,8 @@ namespace EcoStreet
         private volatile bool isSendingIntervalsActive, isRemovingIntervalsActive, isGroupSettingForBallastActive,
             isRemovingAllGroupsActive, isIdSettingActive, isIdChangingActive, isIdOfScheduleTestingActive,
             isPresenceOfAnyScheduleTestingActive, isSendingCLOActive, isSendingMaxForBroadcast, isRealSimulationActive,
-            isStartedMeasuringConsumption, stopProgressBarForSendingIntervals;
+            isStartedMeasuringConsumption, stopProgressBarForSendingIntervals, isSendingLimitOfMaxPowerInputActive,
+            isTestingVersionOfDemodulatorActive;
         private volatile int consumptionFromEcobox;
         private int oldIdStartPart, oldIdEndPart;
         #endregion
@@ -120,6 +123,8 @@ namespace EcoStreet
         public byte AdaptivityAfterMidnight { get; set; }
         public byte PeriodToAchive100PercPowIn { get; set; }
         public byte PercToAchive100PercPowerIn { get; set; }
+        public byte LimitOfMaxPowerInput { get; set; }
+        public byte VersionOfDemodulatorSoftware { get; set; }
         public int RealSimulationIntenzity { get; set; }
         public bool IsBroadcastActive { get; set; }
         public bool IsGroupIdtActive { get; set; }
@@ -163,6 +168,8 @@ namespace EcoStreet
         public bool IsSentPercToAchive100PercPowerIn { get; set; }
         public bool IsSentPeriodToAchive100PercPowIn { get; set; }
         public bool IsSendingMaxForBroadcast { get { return isSendingMaxForBroadcast; } set { isSendingMaxForBroadcast = value; } }
+        public bool IsSendingLimitOfMaxPowerInputActive { get { return isSendingLimitOfMaxPowerInputActive; } set { isSendingLimitOfMaxPowerInputActive = value; } }
+        public bool IsTestingVersionOfDemodulatorActive { get { return isTestingVersionOfDemodulatorActive; } set { isTestingVersionOfDemodulatorActive = value; } }
         #endregion
 
         #region Start bytes
@@ -236,6 +243,10 @@ namespace EcoStreet
                 sendStartByteForOneStatement(0);
             else if (isSendingMaxForBroadcast)
                 sendStartByteForMax();
+            else if (isSendingLimitOfMaxPowerInputActive)
+                send(LIMIT, withFlags(LimitOfMaxPowerInput));
+            else if (isTestingVersionOfDemodulatorActive)
+                send(DEMODULATOR, withFlags(VersionOfDemodulatorSoftware));
         }
 
         /// <summary>
@@ -362,6 +373,8 @@ namespace EcoStreet
                     isSendingCLOActive = false;
                     break;
                 case ANSWER | MAX: isSendingMaxForBroadcast = false; break;
+                case ANSWER | LIMIT: isSendingLimitOfMaxPowerInputActive = false; break;
+                case ANSWER | DEMODULATOR: isTestingVersionOfDemodulatorActive = false; break;
                 case OVERHEATED: isPanterOverheated = true; break;
                 case NORMAL_TEMPERATURE: isPanterOverheated = false; break;
                 case REFUSED:

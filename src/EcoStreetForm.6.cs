@@ -239,7 +239,7 @@ namespace EcoStreet
 
         private void sendDataButton_Click(object sender, EventArgs e)
         {
-            if (runType == RunTypes.RUN || runType == RunTypes.DEMO)
+            if (runType == RunTypes.Full || runType == RunTypes.Trial)
             {
                 bool ok = true;
                 if (evidenceOfSchedulesComboBox.SelectedIndex < 0)

@@ -779,7 +779,10 @@ namespace EcoStreet
                     doc.Pages[0].Rotate = 90;
                     doc.Pages[0].Height += 16;
                     XGraphics graph = XGraphics.FromPdfPage(doc.Pages[0]);
-                    XImage image = XImage.FromGdiPlusImage(bitmap);
+                    MemoryStream png = new MemoryStream();
+                    bitmap.Save(png, System.Drawing.Imaging.ImageFormat.Png);
+                    png.Position = 0;
+                    XImage image = XImage.FromStream(png);
                     graph.DrawImage(image, 0, 115);
                     doc.Save(saveFileDialog.FileName);
                     doc.Close();

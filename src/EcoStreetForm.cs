@@ -1,12 +1,118 @@
 using System;
+using System.Collections.Generic;
+using System.Diagnostics;
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
+using EnergySavingCalculator;
 using SoftwareLocker;
 
 namespace EcoStreet
 {
     public partial class EcoStreetForm : Form
     {
+        #region Fields
+        // Edition: the plain EcoStreet 2 build, for no particular customer.
+        private readonly bool isBriletorVersionOfApplication = true;
+        private readonly bool isBriletorVersionOfApplicationForPrivivik, isBriletorVersionOfApplicationForZentevik,
+            isBriletorVersionOfApplicationForCalnorex, isBriletorVersionOfApplicationForWeltavia, isBriletorVersionOfApplicationForSiemens,
+            isBriletorVersionOfApplicationForBelvotra, isBriletorVersionOfApplicationForOblaza, isBriletorVersionOfApplicationForVelveza,
+            isBriletorVersionOfApplicationForBriletorRUS, isBriletorVersionOfApplicationForVW, isBriletorVersionOfApplicationForZenriVan,
+            isBriletorVersionOfApplicationForSyrovio;
+
+        private GraphPanel graphPanel;
+        private Communication comm = new Communication();
+        private Languages languageClass;
+        private string language = "Slovak";
+        private string applicationName, titleName, titleNameAndVersion, deviceName, scheduleName;
+        private string serialPortName = "";
+        private int baudrate = 9600;
+
+        private List<int> listOfOffsetsForCountries = new List<int>();
+        private List<int> listOfIDsOfCountriesForCombobox = new List<int>();
+        private List<Image> listOfFlagsForCountries = new List<Image>();
+        private List<GPSCoordinates> listOfGPSCoordinatesForCountries = new List<GPSCoordinates>();
+        // Country IDs: Slovak republic.
+        private int defaultCountry = 22;
+        private int startUpIndexOfCountry;
+
+        private EvidenceOfSchedules evidenceOfSchedules;
+        private List<Schedule> historyOfSentSchedules;
+
+        private TrialMaker trialMaker;
+        private RunTypes runType;
+        private int remainingDays;
+
+        private System.Windows.Forms.Timer actulizingComsumptionTimer, notPluggedLampInfoTimer, refreshTimeForChangesInSchemeTimer,
+            measuringConsumptionAfterSendingTimer, sendingIntervalsTimer, removingIntervalsTimer;
+        private System.Drawing.Printing.PrintDocument printDocument = new System.Drawing.Printing.PrintDocument();
+        private bool isShowedPreview, isEndedPrinting;
+
+        private int stepOfPlaying = 15, intervalOfPlaying = 300;
+        private bool isPlaying;
+        private int sendingDataTimeout;
+        private bool showPopUpForLoadingIcon;
+        private int test1, test2;
+
+        // Touched by the wattmeter's worker threads.
+        private volatile bool quitThread = true, isWattmeterWorking = true, isDisableWattMeter;
+        private volatile int countOfReopenedForMeasuringConsumption;
+        private volatile int mDir;
+        private int mWidth;
+        private int maxPowerInputForNotPluggedLamp = 5;
+
+        private bool isOpening, isBlockedEvidenceCombobox, isEvidenceOfSchedulesDroppedDown, isChangingCountryFromCombobox,
+            isChangingGroupIdFromTextBox, isClosingApplication, isCreatingNewFixedControlSchedule, isCreatingNewForcedMidnightSchedule,
+            isCreatingNewSwitchDimm2Schedule, isCreatingNewSwitchDimm3Schedule, isCreatingPredefinedSchedule1, isCreatingPredefinedSchedule2,
+            isCreatingPredefinedSchedule3, isCreatingPredefinedSchedule4, isCreatingPredefinedSchedule5;
+
+        private int tmpLampId = 1, tmpGroupId = 1, tmpGroupToAssign = 1;
+        private int maxId = 65535, maxGroupNumber = 255;
+        private int selectedIndexOfRestrictionComboBox;
+
+        private int topLimit, measuringCounter, actualAverageConsumption;
+        private TestState testState;
+        private bool isTestingConsumption;
+        #endregion
+
+        #region Constructor
+        public EcoStreetForm(string[] args)
+        {
+            InitializeComponent();
+            languageClass = new Languages(isBriletorVersionOfApplication);
+            initializeGraphPanel();
+            initializeVersionOfEcostreet();
+            trialMaker = new TrialMaker(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "BRILETOR", "trial.dat"), 30);
+            runType = trialMaker.RunType;
+            remainingDays = trialMaker.RemainingDays;
+            // The expiry message sends the user to Help -> Registration.
+            registrationToolStripMenuItem.Visible = runType != RunTypes.Full;
+            comm.Language = language;
+            loadEvidenceOfSchedules();
+            openHistoryOfSentSchedules();
+
+            actulizingComsumptionTimer = new System.Windows.Forms.Timer { Interval = 500 };
+            actulizingComsumptionTimer.Tick += actulizingComsumptionTimer_Tick;
+            notPluggedLampInfoTimer = new System.Windows.Forms.Timer { Interval = 20 };
+            notPluggedLampInfoTimer.Tick += notPluggedLampInfoTimer_Tick;
+            refreshTimeForChangesInSchemeTimer = new System.Windows.Forms.Timer { Interval = 500 };
+            refreshTimeForChangesInSchemeTimer.Tick += refreshTimeForChangesInScheme_Tick;
+            measuringConsumptionAfterSendingTimer = new System.Windows.Forms.Timer { Interval = 1000 };
+            measuringConsumptionAfterSendingTimer.Tick += measuringConsumptionAfterSendingTimer_Tick;
+            printDocument.PrintPage += printDocument_PrintPage;
+            mWidth = notPluggedLampInfoGradientPanelCustom.Width;
+            notPluggedLampInfoGradientPanelCustom.Width = 0;
+            KeyPreview = true;
+            // The wattmeter's worker threads set control properties and show message boxes.
+            CheckForIllegalCrossThreadCalls = false;
+
+            createNewFixedControlSchedule();
+            initializeListOfOffsetsForCountriesAndCombobox();
+            if (args.Length > 0)
+                openScheduleByStartingApplication(args[0]);
+        }
+        #endregion
+
         private void applyLanguage()
         {
             // Raised for the whole relabelling and lowered only after graphPanel.applyLanguage, so
@@ -461,6 +567,56 @@ namespace EcoStreet
             }
         }
 
+
+        private void privivikPictureBox_Click(object sender, EventArgs e)
+        {
+            Process.Start("http://www.privivik.example/");
+        }
+
+        private void zentevikPictureBox_Click(object sender, EventArgs e)
+        {
+            Process.Start("http://www.zentevik.example/");
+        }
+
+        private void calnorexPictureBox_Click(object sender, EventArgs e)
+        {
+            Process.Start("http://www.calnorex.example/");
+        }
+
+        private void weltaviaPictureBox_Click(object sender, EventArgs e)
+        {
+            Process.Start("http://www.weltavia.example/");
+        }
+
+        private void belvotraPictureBox_Click(object sender, EventArgs e)
+        {
+            Process.Start("http://www.belvotra.example/");
+        }
+
+        private void oblazaPictureBox_Click(object sender, EventArgs e)
+        {
+            Process.Start("http://www.oblaza.example/");
+        }
+
+        private void velvezaPictureBox_Click(object sender, EventArgs e)
+        {
+            Process.Start("http://www.velveza.example/");
+        }
+
+        private void zenriVanPictureBox_Click(object sender, EventArgs e)
+        {
+            Process.Start("http://www.zenrivan.example/");
+        }
+
+        private void syrovioPictureBox_Click(object sender, EventArgs e)
+        {
+            Process.Start("http://www.syrovio.example/");
+        }
+
+        private void torroVikPictureBox_Click(object sender, EventArgs e)
+        {
+            Process.Start("http://www.torrovik.example/");
+        }
 
         /// <summary>
         /// nastavi rozlozenie log pre verziu zakaznika

@@ -7,13 +7,14 @@ lamp's id, groups, stored schedule (intervals, schedule id, adaptivity), constan
 setting and power limit, applies a request to the lamp, group or broadcast that it names, and
 answers every request: with the command's answer, or with 0xE2 when no lamp takes it.
 
-Requests without an address (assign id, schedule-id tests, constant light output) go to the lamps
+Requests without an address (assign id, schedule-id tests, constant light output, limit) go to the lamps
 on the programming line, that is every lamp given with --lamps.
 
-    ecobox.py DEVICE [--lamps 1,2,3] [--watts W] [--lamp-watts W]
+    ecobox.py DEVICE [--lamps 1,2,3] [--watts W] [--lamp-watts W] [--demodulator-version N]
 
 --watts fixes the consumption figure; without it the figure is each lamp's --lamp-watts at its
-present level (100 %, or the level of the last real-time simulation code it was sent).
+present level (100 %, or the level of the last real-time simulation code it was sent), capped
+by its limit. A demodulator test is confirmed only for --demodulator-version (default 1).
 SIGUSR1 reports overheating (0xE0), SIGUSR2 the normal temperature again (0xE1).
 """
 import argparse
@@ -21,11 +22,11 @@ import os
 import signal
 import sys
 
-TEST, CONSUMPTION, REAL_SIM, SCHEDULE, ERASE, GROUP, UNGROUP_ALL, SET_ID, CHANGE_ID, TEST_ID, TEST_ANY, CLO, MAX = range(1, 14)
+TEST, CONSUMPTION, REAL_SIM, SCHEDULE, ERASE, GROUP, UNGROUP_ALL, SET_ID, CHANGE_ID, TEST_ID, TEST_ANY, CLO, MAX, LIMIT, DEMODULATOR = range(1, 16)
 ANSWER, OVERHEATED, NORMAL_TEMPERATURE, REFUSED = 0x80, 0xE0, 0xE1, 0xE2
 # Bytes after the command, for the fixed-length requests; SCHEDULE carries its interval count.
 PAYLOAD = {TEST: 0, CONSUMPTION: 0, REAL_SIM: 5, ERASE: 4, GROUP: 4, UNGROUP_ALL: 3, SET_ID: 3,
-           CHANGE_ID: 5, TEST_ID: 3, TEST_ANY: 1, CLO: 3, MAX: 1}
+           CHANGE_ID: 5, TEST_ID: 3, TEST_ANY: 1, CLO: 3, MAX: 1, LIMIT: 2, DEMODULATOR: 2}
 
 
 class Lamp:
@@ -34,12 +35,14 @@ class Lamp:
         self.groups = set()
         self.schedule = None  # dict: id, intervals [(minutes, percent)], adaptivity, flags
         self.clo = (0, 0)
+        self.limit = 100
         self.level = 100
 
 
 class Ecobox:
-    def __init__(self, lamp_ids, watts, lamp_watts):
+    def __init__(self, lamp_ids, watts, lamp_watts, demodulator_version):
         self.lamps = [Lamp(i) for i in lamp_ids]
+        self.demodulator_version = demodulator_version
         self.watts = watts
         self.lamp_watts = lamp_watts
 
@@ -54,7 +57,7 @@ class Ecobox:
     def consumption(self):
         if self.watts is not None:
             return self.watts
-        return sum(self.lamp_watts * l.level // 100 for l in self.lamps)
+        return sum(self.lamp_watts * min(l.level, l.limit) // 100 for l in self.lamps)
 
     def handle(self, cmd, p):
         """Applies one request (p = the bytes after the command) and returns the answer."""
@@ -113,6 +116,12 @@ class Ecobox:
             for l in self.lamps:
                 l.clo = (p[0], p[1])
             return ok
+        if cmd == LIMIT:
+            for l in self.lamps:
+                l.limit = p[0]
+            return ok
+        if cmd == DEMODULATOR:
+            return ok if p[0] == self.demodulator_version else bytes([REFUSED])
         return bytes([REFUSED])
 
 
@@ -131,8 +140,9 @@ def main():
     parser.add_argument('--lamps', default='1')
     parser.add_argument('--watts', type=int)
     parser.add_argument('--lamp-watts', type=int, default=100)
+    parser.add_argument('--demodulator-version', type=int, default=1)
     args = parser.parse_args()
-    box = Ecobox([int(i) for i in args.lamps.split(',')], args.watts, args.lamp_watts)
+    box = Ecobox([int(i) for i in args.lamps.split(',')], args.watts, args.lamp_watts, args.demodulator_version)
     fd = os.open(args.device, os.O_RDWR | os.O_NOCTTY)
     signal.signal(signal.SIGUSR1, lambda *_: os.write(fd, bytes([OVERHEATED])))
     signal.signal(signal.SIGUSR2, lambda *_: os.write(fd, bytes([NORMAL_TEMPERATURE])))
