@@ -382,11 +382,12 @@ namespace EcoStreet
                         // it, so the test reply has to be recorded within 100 ms to count.
                         comm.sendTestStartByte();
                         Thread.Sleep(100);
+                        comm.IsTestingDeviceConnection = false;
 
-                        // If IsDeviceConnected is false after the test, the start byte is resent
-                        // and the wait restarts; test2 counts these resends. If it is true, the
-                        // simulation is stopped and the send error is shown.
-                        if (!comm.IsDeviceConnected)
+                        // If the device answers the test, the start byte is resent and the wait
+                        // restarts; test2 counts these resends. If it does not, the simulation is
+                        // stopped and the send error is shown.
+                        if (comm.IsDeviceConnected)
                         {
                             comm.sendStartByteForRealSimulation();
                             Thread.Sleep(100);
@@ -395,8 +396,6 @@ namespace EcoStreet
                         }
                         else
                         {
-                            comm.IsTestingDeviceConnection = false;
-
                             stopSimulationButton_Click(sender, e);
 
                             MessageBox.Show(languageClass.getMessageForErrorDuringSending(language, serialPortName), applicationName,

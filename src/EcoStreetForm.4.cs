@@ -420,11 +420,16 @@ namespace EcoStreet
             {
 
                 // A manual offset no longer matches any country, so the selection is cleared. That
-                // raises countryComboBox_SelectedIndexChanged with -1.
+                // raises countryComboBox_SelectedIndexChanged with -1, which resets the offset to
+                // 0, so the typed value is put back afterwards.
+                int offset = (int)offsetOfMidnightNumericUpDown.Value;
                 countryComboBox.SelectedIndex = -1;
+                isChangingCountryFromCombobox = true;
+                offsetOfMidnightNumericUpDown.Value = offset;
+                isChangingCountryFromCombobox = false;
             
-            
-            graphPanel.CountryTimeOffset = (int)offsetOfMidnightNumericUpDown.Value;
+            graphPanel.CountryTimeOffset = offset;
+            graphPanel.Schedule.CountryOffset = offset;
             
             graphPanel.Invalidate();
             }

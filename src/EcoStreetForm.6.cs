@@ -104,6 +104,8 @@ namespace EcoStreet
                 setUpControlButtonsStyleAfterLoadingSchedule(newSchedule);
                 graphPanel.Schedule = newSchedule;
                 restrictionOfIntenzityComboBox.SelectedIndex = (graphPanel.Schedule.IndexOfSelectedTypeLamp);
+                adaptivityBeforeMidnightNumericUpDown.Value = (decimal)graphPanel.Schedule.AdaptivityBeforeMidnight;
+                adaptivityAfterMidnightNumericUpDown.Value = (decimal)graphPanel.Schedule.AdaptivityAfterMidnight;
                 scheduleName = graphPanel.Schedule.FileName;
                 this.Text = scheduleName + " - " + titleName;
                 chooseWhichTextForActualRunType();
@@ -147,6 +149,7 @@ namespace EcoStreet
             {
                 MessageBox.Show(this, languageClass.getMessageForProblemWithOpeningScheduleFrimHistory(language), applicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 isOpening = false;
+                isBlockedEvidenceCombobox = false;
                 createNewFixedControlSchedule();
             }
         }

@@ -532,7 +532,9 @@ namespace EcoStreet
                 {
                     graphPanel.IsNewScheduletWithoutChanges = true;
                     graphPanel.Schedule.FileName = registerScheduleForm.Schedule.ScheduleName;
-                    this.Text = registerScheduleForm.Schedule.ScheduleName + " - " + titleName;
+                    scheduleName = registerScheduleForm.Schedule.ScheduleName;
+                    this.Text = scheduleName + " - " + titleName;
+                    chooseWhichTextForActualRunType();
                     return registerScheduleForm.Schedule.ScheduleId;
                 }
                 else
@@ -741,7 +743,7 @@ namespace EcoStreet
             }
             else
             {
-                MessageBox.Show(languageClass.getMessageForImmpossibleToTestVersionOfScheduBecauseOfEmptyListOfRegisteredSchedules(language), applicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(languageClass.getMessageForErrorBecauseOfExceededMaximumOfRegisteredSequences(language), applicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
         #endregion

@@ -179,7 +179,7 @@ namespace EcoStreet
             showAndStartPowerConsumptionButton.Text = languageClass.getShowAndStartPowerConsumptionButtonText(language);
             hidePowerConsumptionPanelButton.Text = languageClass.getHideButtonText(language);
             communicationSettingToolStripMenuItem.Text = languageClass.getCommunicationSettingToolStripMenuItemText(language);
-            groupsSelectionLabel.Text = languageClass.getGroupIDRadioButtonText(language);
+            groupsSelectionLabel.Text = languageClass.getGroupsSelectionLabelText(language);
             assignGroupsButton.Text = languageClass.getAssignGroupsButtonText(language);
             assigningLabel.Text = languageClass.getAssignProgressBarLabelText(language);
             showEnergySavingCalculatorButton.Text = languageClass.getShowEnergySavingCalculatorButtonText(language);

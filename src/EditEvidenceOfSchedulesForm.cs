@@ -7,7 +7,7 @@ namespace EcoStreet
 {
     /// <summary>
     /// Dialog that edits the passed EvidenceOfSchedules in place. The caller reads
-    /// IsSomethingChanged afterwards, and within this form only a confirmed deletion sets it.
+    /// IsSomethingChanged afterwards; a confirmed deletion and a saved description set it.
     /// </summary>
     public class EditEvidenceOfSchedulesForm : Form
     {
@@ -149,9 +149,9 @@ namespace EcoStreet
 
         private void changeScheduleDescriptionButton_Click(object sender, EventArgs e)
         {
-            // Writes straight into the shared Schedule object. Saving a description does not set
-            // IsSomethingChanged.
+            // Writes straight into the shared Schedule object, and marks the register for saving.
             evidenceOfSchedulesAct.ListOfRegisteredScheduled[idOfRegisteredSchedulesComboBox.SelectedIndex].ScheduleDescription = scheduleDescriptionRichTextBox.Text;
+            isSomethingChanged = true;
             changeScheduleDescriptionButton.Enabled = false;
         }
 

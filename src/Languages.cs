@@ -529,11 +529,11 @@ namespace EcoStreet
                 case "Russian":
                     return "Удалить";
                 case "Czech":
-                    return "Odstrániť";
+                    return "Odstranit";
                 case "French":
                     return "";
                 default:
-                    return "Odstránit";
+                    return "Odstrániť";
             }
         }
 
@@ -544,7 +544,7 @@ namespace EcoStreet
                 case "Slovak":
                     return "Interval";
                 case "English":
-                    return "Delete";
+                    return "Interval";
                 case "Russian":
                     return "Интервал";
                 case "Czech":
@@ -933,7 +933,7 @@ namespace EcoStreet
                 case "Russian":
                     return "экономия [%]";
                 case "Czech":
-                    return "úspora [min]";
+                    return "úspora [%]";
                 case "French":
                     return "";
                 default:
@@ -956,7 +956,7 @@ namespace EcoStreet
                 case "Russian":
                     return "мощность [%]";
                 case "Czech":
-                    return "příkon [min]";
+                    return "příkon [%]";
                 case "French":
                     return "";
                 default:
@@ -1399,13 +1399,13 @@ namespace EcoStreet
                     retValue = "Pripojenie k zariadeniu " + deviceName + " na porte " + portName + " zlyhalo. Skontrolujte pripojenie a spustite wattmeter opakovane.";
                     return retValue;
                 case "English":
-                    retValue = "Device " + deviceName + " on port " + portName + " not found or the appropriate COM port is used by another device or application.";
+                    retValue = "Connection to device " + deviceName + " on port " + portName + " failed. Check the connection and start the wattmeter again.";
                     return retValue;
                 case "Russian":
-                    retValue = "Не удалось соединиться с устройством. " + deviceName + " на порту " + portName + "Проверьте соединение и включите ваттметр снова.";
+                    retValue = "Не удалось соединиться с устройством. " + deviceName + " на порту " + portName + ". Проверьте соединение и включите ваттметр снова.";
                     return retValue;
                 case "Czech":
-                    retValue = "Pripojenie k zariadeniu " + deviceName + " na porte " + portName + " zlyhalo. Skontrolujte pripojenie a spusťte wattmeter opakovane.";
+                    retValue = "Připojení k zařízení " + deviceName + " na portu " + portName + " selhalo. Zkontrolujte připojení a spusťte wattmetr znovu.";
                     return retValue;
                 case "French":
                     retValue = "";
@@ -1714,7 +1714,7 @@ namespace EcoStreet
                 case "English":
                     return "Unable to load selected sequence, because the sequence was saved in older version of application than: " + version;
                 case "Russian":
-                    return " Выбранный график не был сохранен в версии ПО:" + version;
+                    return "Невозможно загрузить выбранный график, так как он был сохранен в более старой версии ПО, чем: " + version;
                 case "Czech":
                     return "Není možné načíst zvolený harmonogram, protože byl uložen ve starší verzi aplikace jako: " + version;
                 case "French":
@@ -2218,7 +2218,7 @@ namespace EcoStreet
                 case "English":
                     return "Device BRILETOR " + deviceName + " on port " + portName + " not found or the appropriate COM port is used by another device or application. Simulation will continue only for demonstration";
                 case "Russian":
-                    return "Устройство ECOBOX 2" + deviceName + " на порту " + portName + " не найдено или данный COM порт используется другим устройством или программой. Моделирование продолжится в режиме Демо";
+                    return "Устройство BRILETOR " + deviceName + " на порту " + portName + " не найдено или данный COM порт используется другим устройством или программой. Моделирование продолжится в режиме Демо";
                 case "Czech":
                     return "Zařízení BRILETOR " + deviceName + " na portu " + portName + " nebylo nalezeno nebo příslušný COM port využívá jiné zařízení čí aplikace. Simulace bude pokračovat jen na ukázku.";
                 case "French":
@@ -3317,7 +3317,7 @@ namespace EcoStreet
                 case "English":
                     return "x " + deviceName + " device not found.";
                 case "Russian":
-                    return "x Устройство" + deviceName + " не найдено."; 
+                    return "x Устройство " + deviceName + " не найдено."; 
                 case "Czech":
                     return "x Zařízení " + deviceName + " nenalezeno.";
                 case "French":
@@ -4003,7 +4003,7 @@ namespace EcoStreet
                 case "Russian":
                     return "Тест версии графика невозможен, поскольку список регистрированных графиков пуст."; 
                 case "Czech":
-                    return "Seznam registrovaných harmonogramů je prázdný.";
+                    return "Není možné testovat verzi harmonogramu, protože seznam registrovaných harmonogramů je prázdný.";
                 case "French":
                     return "";
                 default:
@@ -4388,7 +4388,7 @@ namespace EcoStreet
                 case "English":
                     return "Minimum power input value to start installing of sequence:";
                 case "Russian":
-                    return "Мин. входная мощность после успешной установки графика:"; 
+                    return "Мин. входная мощность для начала установки графика:"; 
                 case "Czech":
                     return "Minimální hodnota příkonu pro zahájení instalace harmonogramu:";
                 case "French":
@@ -5500,8 +5500,7 @@ namespace EcoStreet
         }
 
         /// <summary>
-        /// lampId is appended directly after "ID" with no space, so 7 gives "... assign ID7 to the
-        /// ballast?". The text warns that the ID goes to every connected ballast that has no ID
+        /// lampId follows "ID" after a space, so 7 gives "... assign ID 7 to the ballast?". The text warns that the ID goes to every connected ballast that has no ID
         /// yet.
         /// </summary>
         public string getConfirmationForAssigningOfIDText(string language, int lampId)
@@ -5509,17 +5508,17 @@ namespace EcoStreet
             switch(language)
             {
                 case "Slovak":
-                    return "Ste si istý, že chcete predradníku priradiť ID" + lampId.ToString() + "? Priradenie daného ID bude aplikované na všetky pripojené predradníky, ktoré ešte nemajú priradené ID.";
+                    return "Ste si istý, že chcete predradníku priradiť ID " + lampId.ToString() + "? Priradenie daného ID bude aplikované na všetky pripojené predradníky, ktoré ešte nemajú priradené ID.";
                 case "English":
-                    return "Are you sure you want to assign ID" + lampId.ToString() + " to the ballast? Assigning of this ID will be applied to all connected ballasts that do not have assigned ID yet.";
+                    return "Are you sure you want to assign ID " + lampId.ToString() + " to the ballast? Assigning of this ID will be applied to all connected ballasts that do not have assigned ID yet.";
                 case "Russian":
-                    return "Уверены в присвоении ID балласта" + lampId.ToString() + " Создание такого ID будет использовано для всех приключенных балластов не имеющих ID.";
+                    return "Уверены в присвоении ID балласта " + lampId.ToString() + " Создание такого ID будет использовано для всех приключенных балластов не имеющих ID.";
                 case "Czech":
-                    return "Jste si jistý, že chcete předřadníku přiřadit ID" + lampId.ToString() + "? Přiřazení daného ID bude aplikováno na všechny připojené předřadníky, které ještě nemají přiřazené ID.";
+                    return "Jste si jistý, že chcete předřadníku přiřadit ID " + lampId.ToString() + "? Přiřazení daného ID bude aplikováno na všechny připojené předřadníky, které ještě nemají přiřazené ID.";
                 case "French":
                     return "";
                 default:
-                    return "Ste si istý, že chcete predradníku priradiť ID" + lampId.ToString() + "? Priradenie daného ID bude aplikované na všetky pripojené predradníky, ktoré ešte nemajú priradené ID.";
+                    return "Ste si istý, že chcete predradníku priradiť ID " + lampId.ToString() + "? Priradenie daného ID bude aplikované na všetky pripojené predradníky, ktoré ešte nemajú priradené ID.";
             }
         }
 
