@@ -503,7 +503,8 @@ namespace EcoStreet
             if (!isAllowed(height))
             {
                 string[] message = languageClass.getMessageForShowPopUpForRestrictionOfIntenzity(language);
-                popUp.Show(message[0] + Environment.NewLine + message[1], this, PointToClient(Cursor.Position).X + 12, y, 2000);
+                if (FindForm() != null)
+                    popUp.Show(message[0] + Environment.NewLine + message[1], this, PointToClient(Cursor.Position).X + 12, y, 2000);
                 height = lowestAllowedHeight();
             }
             if (height == IntervalLines[draggedInterval].HeightOfReducedIntenzity)
