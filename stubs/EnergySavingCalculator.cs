@@ -1,8 +1,8 @@
 // Stand-in for the outside energy-saving calculator library. It shows the schedule it was given
 // and computes its saving: the time-weighted power over the night against full power, and with a
 // lamp power in watts (the measured consumption when one is passed, else one the user types) the
-// energy per night and per year. Yes hands the schedule back with the chosen country; No and
-// closing leave the caller's schedule alone.
+// energy per night and per year. Yes hands the schedule back with the chosen country (the caller
+// reads it only then); No and closing leave the caller's schedule alone.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -119,7 +119,8 @@ namespace EnergySavingCalculator
             result.Location = new Point(12, 80);
             AcceptButton = yes;
             CancelButton = no;
-            FormClosing += (s, e) => { if (DialogResult == DialogResult.Yes) schedule.CountryIndex = countries.SelectedIndex; };
+            countries.SelectedIndexChanged += (s, e) => schedule.CountryIndex = countries.SelectedIndex;
+            schedule.CountryIndex = countries.SelectedIndex;
             showSaving();
         }
 
