@@ -31,6 +31,18 @@ namespace EcoStreet.Tests
         }
 
         [Fact]
+        public void SavedDescriptionMarksTheRegisterForSaving()
+        {
+            var evidence = new EvidenceOfSchedules();
+            evidence.ListOfRegisteredScheduled.Add(new Schedule { ScheduleId = 1, ScheduleName = "A", ScheduleDescription = "" });
+            var form = new EditEvidenceOfSchedulesForm(evidence, "English", "EcoStreet 2", true);
+            Reflect.Field<RichTextBox>(form, "scheduleDescriptionRichTextBox").Text = "new";
+            Reflect.Call(form, "changeScheduleDescriptionButton_Click", null, EventArgs.Empty);
+            Assert.Equal("new", evidence.ListOfRegisteredScheduled[0].ScheduleDescription);
+            Assert.True(form.IsSomethingChanged);
+        }
+
+        [Fact]
         public void CommunicationSettingReturnsTheTypedPort()
         {
             var form = new CommunicationSetting("English", "EcoStreet 2", "ECOBOX", true);

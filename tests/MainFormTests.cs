@@ -60,6 +60,20 @@ namespace EcoStreet.Tests
         }
 
         [Fact]
+        public void ManualMidnightOffsetIsKeptAndClearsTheCountry()
+        {
+            using (var form = new EcoStreetForm(new string[0]))
+            {
+                Reflect.Call(form, "newScheduleForForcedMidnight", null, EventArgs.Empty);
+                var offset = Reflect.Field<NumericUpDown>(form, "offsetOfMidnightNumericUpDown");
+                offset.Value = 10;
+                Assert.Equal(10, offset.Value);
+                Assert.Equal(-1, Reflect.Field<ComboBox>(form, "countryComboBox").SelectedIndex);
+                Assert.Equal(10, Reflect.Field<GraphPanel>(form, "graphPanel").CountryTimeOffset);
+            }
+        }
+
+        [Fact]
         public void LanguageSwitchRelabelsTheWindow()
         {
             using (var form = new EcoStreetForm(new string[0]))
