@@ -29,10 +29,7 @@ namespace EcoStreet.Tests
         {
             var chart = new Chart();
             chart.createNewForcedMidnightSchedule();
-            chart.AddSeparationLineRadioButtonChecked = name == "add";
-            chart.EditIntervalsRadioButtonChecked = name == "edit";
-            chart.RemoveSeparationLineRadioButtonChecked = name == "remove";
-            return chart;
+            return (Chart)switchTool(chart, name);
         }
 
         [Fact]
