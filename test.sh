@@ -11,6 +11,8 @@ if [ -z "${DISPLAY:-}" ]; then
   trap 'kill $xvfb' EXIT
   sleep 1
 fi
+# The program keeps its files under application data; the tests get a new, empty one.
+export XDG_CONFIG_HOME="$(mktemp -d)"
 MONO_IOMAP=all LD_PRELOAD="$PWD/stubs/ecobox/ptyshim.so" mono ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe \
   tests/bin/Debug/net48/EcoStreet.Tests.dll -parallel none "$@" | tee /tmp/ecostreet-tests.log
 status=${PIPESTATUS[0]}

@@ -751,8 +751,8 @@ namespace EcoStreet
         #region Export methods
 
         /// <summary>
-        /// Draws the graph into a bitmap while IsPrinting is set. It is then placed on a PDF page
-        /// rotated by 90 degrees and made 16 points taller, at a vertical offset of 115 points.
+        /// Draws the graph into a bitmap while IsPrinting is set. It is then placed upright on a
+        /// landscape PDF page made 16 points taller, at a vertical offset of 115 points.
         /// </summary>
         private void exportScheduleToPdfToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -778,13 +778,14 @@ namespace EcoStreet
                     this.Cursor = Cursors.Arrow;
                     PdfDocument doc = new PdfDocument();
                     doc.Pages.Add(new PdfPage());
-                    doc.Pages[0].Rotate = 90;
+                    doc.Pages[0].Orientation = PdfSharp.PageOrientation.Landscape;
                     doc.Pages[0].Height += 16;
                     XGraphics graph = XGraphics.FromPdfPage(doc.Pages[0]);
-                    MemoryStream png = new MemoryStream();
-                    bitmap.Save(png, System.Drawing.Imaging.ImageFormat.Png);
-                    png.Position = 0;
-                    XImage image = XImage.FromStream(png);
+                    // A BMP stream carries the screen's 96 dpi (a PNG from Mono has none), so the chart keeps its size.
+                    MemoryStream bitmapStream = new MemoryStream();
+                    bitmap.Save(bitmapStream, System.Drawing.Imaging.ImageFormat.Bmp);
+                    bitmapStream.Position = 0;
+                    XImage image = XImage.FromStream(bitmapStream);
                     graph.DrawImage(image, 0, 115);
                     doc.Save(saveFileDialog.FileName);
                     doc.Close();

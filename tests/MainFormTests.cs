@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using EcoStreet;
 using Xunit;
@@ -82,6 +83,61 @@ namespace EcoStreet.Tests
                 Assert.Equal("Interval", Reflect.Field<Label>(form, "intervalLabel").Text);
                 Assert.Equal(new Languages(true).getGroupsSelectionLabelText("English"), Reflect.Field<Label>(form, "groupsSelectionLabel").Text);
             }
+        }
+
+        [Fact]
+        public void FailedLoadFromHistoryIsToldAndLeavesTheRegisterUsable()
+        {
+            using (var form = new EcoStreetForm(new string[0]))
+            using (var screen = new Answering())
+            {
+                // An entry whose lamp type this edition does not list.
+                Reflect.Call(form, "openScheduleFromHistoryOfSentSchedules", new Schedule { IndexOfSelectedTypeLamp = 99 }, false);
+
+                Assert.Equal(new Languages(true).getMessageForProblemWithOpeningScheduleFrimHistory("Slovak"), screen.Messages.Single());
+                Assert.False(Reflect.Field<bool>(form, "isBlockedEvidenceCombobox"));
+                Assert.True(Reflect.Field<GraphPanel>(form, "graphPanel").FixedControlRadioButtonChecked);
+            }
+        }
+
+        [Fact]
+        public void CountryChosenInCountrySettingsIsTheNextStartsCountry()
+        {
+            string countryFile = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "BRILETOR", "country.dat");
+            try
+            {
+                using (var form = new EcoStreetForm(new string[0]))
+                using (new Answering(dialog: settings =>
+                {
+                    Reflect.Field<ComboBox>(settings, "countryComboBox").SelectedItem = "Belgium";
+                    Reflect.Call(settings, "saveButton_Click", null, EventArgs.Empty);
+                }))
+                    Reflect.Call(form, "countrySettingsToolStripMenuItem_Click", null, EventArgs.Empty);
+
+                using (var restarted = new EcoStreetForm(new string[0]))
+                {
+                    Assert.Equal("Belgium", Reflect.Field<ComboBox>(restarted, "countryComboBox").Text);
+                    Assert.Equal(67, Reflect.Field<NumericUpDown>(restarted, "offsetOfMidnightNumericUpDown").Value);
+                    Assert.Equal(67, Reflect.Field<GraphPanel>(restarted, "graphPanel").CountryTimeOffset);
+                }
+            }
+            finally
+            {
+                File.Delete(countryFile);
+            }
+        }
+
+        [Fact]
+        public void PdfExportPutsTheChartOnALandscapePage()
+        {
+            string pdf = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".pdf");
+            using (var form = new EcoStreetForm(new string[0]))
+            using (new Answering(dialog: fileDialog => Answering.ChooseFile(fileDialog, pdf)))
+                Reflect.Call(form, "exportScheduleToPdfToolStripMenuItem_Click", null, EventArgs.Empty);
+
+            string written = File.ReadAllText(pdf);
+            Assert.StartsWith("%PDF", written);
+            Assert.Contains("/MediaBox[0 0 842 611]", written);
         }
     }
 }

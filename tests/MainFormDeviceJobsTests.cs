@@ -1,0 +1,129 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using EcoStreet;
+using Xunit;
+
+namespace EcoStreet.Tests
+{
+    /// <summary>
+    /// The main window's jobs, each started from its button's handler, with the port chosen as in
+    /// Settings -> Communication and the stand-in ECOBOX on it.
+    /// </summary>
+    public class MainFormDeviceJobsTests
+    {
+        static readonly Languages texts = new Languages(true);
+        const string language = "Slovak";
+
+        static EcoStreetForm formOn(StandInEcobox ecobox)
+        {
+            var form = new EcoStreetForm(new string[0]);
+            Reflect.Set(form, "serialPortName", ecobox.Port);
+            return form;
+        }
+
+        static void click(Form form, string handler)
+        {
+            Reflect.Call(form, handler, null, EventArgs.Empty);
+        }
+
+        [Fact]
+        public void SendingOffersRegistrationThenProgramsTheLampsAndWritesTheHistory()
+        {
+            using (var ecobox = new StandInEcobox())
+            using (var form = formOn(ecobox))
+            using (var screen = new Answering(DialogResult.Yes, registration => click(registration, "saveButton_Click")))
+            {
+                int sent = Reflect.Field<List<Schedule>>(form, "historyOfSentSchedules").Count;
+                click(form, "sendDataButton_Click");
+
+                Assert.True(screen.Wait(() => screen.Messages.Count == 2));
+                Assert.Equal(texts.getMessageForCannotInstallNotregisteredSchedule(language), screen.Messages[0]);
+                Assert.Equal(texts.getMessageForCorrectSentIntervalsToPanther(language), screen.Messages[1]);
+                var registered = Reflect.Field<EvidenceOfSchedules>(form, "evidenceOfSchedules").ListOfRegisteredScheduled.Last();
+                Assert.Equal(registered.ScheduleName, Reflect.Field<ComboBox>(form, "evidenceOfSchedulesComboBox").Text);
+                using (var restarted = new EcoStreetForm(new string[0]))
+                {
+                    List<Schedule> history = Reflect.Field<List<Schedule>>(restarted, "historyOfSentSchedules");
+                    Assert.Equal(sent + 1, history.Count);
+                    Assert.Equal(registered.ScheduleName, history.Last().FileName);
+                }
+            }
+        }
+
+        [Fact]
+        public void ErasingIsConfirmedByTheLamps()
+        {
+            using (var ecobox = new StandInEcobox())
+            using (var form = formOn(ecobox))
+            using (var screen = new Answering())
+            {
+                click(form, "eraseScheduleButton_Click");
+
+                Assert.True(screen.Wait(() => !Reflect.Field<GraphPanel>(form, "graphPanel").IsSendingDataToEcobox));
+                Assert.Equal(texts.getErasingScheduleLabelText(language), Reflect.Field<Label>(form, "sendingIntervalsLabel").Text);
+                Assert.Empty(screen.Messages);
+            }
+        }
+
+        [Fact]
+        public void GroupIsAssignedToAnExistingLampOnly()
+        {
+            using (var ecobox = new StandInEcobox("--lamps 1,2"))
+            using (var form = formOn(ecobox))
+            using (var screen = new Answering())
+            {
+                Reflect.Field<TextBox>(form, "groupToAssignTextBox").Text = "5";
+                Reflect.Field<TextBox>(form, "lampID3TextBox").Text = "2";
+                click(form, "assignGroupsButton_Click");
+                Reflect.Field<TextBox>(form, "lampID3TextBox").Text = "3";
+                click(form, "assignGroupsButton_Click");
+
+                Assert.True(screen.Wait(() => screen.Messages.Count == 2));
+                Assert.Equal(texts.getMessageForCorrectAssigningGroupsToPanther(language), screen.Messages[0]);
+                Assert.Equal(texts.getMessageForInCorrectSentDataForAssigningGroupsToPanther(language), screen.Messages[1]);
+            }
+        }
+
+        [Fact]
+        public void WattmeterShowsTheLampsConsumptionWithoutLeadingZeros()
+        {
+            using (var ecobox = new StandInEcobox("--lamps 1,2 --lamp-watts 37"))
+            using (var form = formOn(ecobox))
+            using (var screen = new Answering())
+            {
+                Func<int, string> digit = i => Reflect.Field<Label>(form, "powerConsumptionLabel" + i).Text;
+                click(form, "showAndStartPowerConsumptionButton_Click");
+                bool shown = screen.Wait(() => digit(3) == "7" && digit(4) == "4");
+                click(form, "hidePowerConsumptionPanelButton_Click");
+                // The polling thread ends after its pause of at most 500 ms.
+                System.Threading.Thread.Sleep(600);
+
+                Assert.True(shown);
+                Assert.Equal("", digit(1) + digit(2));
+                Assert.Empty(screen.Messages);
+            }
+        }
+
+        [Fact]
+        public void SimulationGoesOnWhenTheWaitedForDeviceStillAnswersItsTest()
+        {
+            using (var ecobox = new StandInEcobox())
+            using (var form = formOn(ecobox))
+            using (var screen = new Answering())
+            {
+                click(form, "startSimulationButton_Click");
+                Reflect.Field<Communication>(form, "comm").Waiting = true;
+                Reflect.Set(form, "sendingDataTimeout", 1000);
+                Reflect.Call(form, "simulationTimer_Tick", null, EventArgs.Empty);
+
+                Assert.Equal(1, Reflect.Field<int>(form, "test2"));
+                Assert.True(Reflect.Field<Communication>(form, "comm").IsRealSimulationActive);
+                click(form, "stopSimulationButton_Click");
+                Assert.Empty(screen.Messages);
+            }
+        }
+    }
+}
