@@ -36,6 +36,8 @@ namespace EcoStreet.Tests
             foreach (Process p in new[] { ecobox, socat })
                 if (p != null && !p.HasExited)
                     p.Kill();
+            File.Delete(Port);
+            File.Delete(Port + "-device");
         }
 
         private static string findStubs()
