@@ -89,28 +89,31 @@ namespace EcoStreet.Tests
         [Fact]
         public void LimitIsHeldByTheLampsAndTheDemodulatorTestNeedsItsVersion()
         {
+            var texts = new Languages(true);
             using (var ecobox = new StandInEcobox("--lamp-watts 100 --demodulator-version 3"))
+            using (var screen = new Answering())
             {
+                using (var limit = new LimitForPowerInputForm(ecobox.Port, "English", "EcoStreet 2"))
+                {
+                    Reflect.Field<NumericUpDown>(limit, "valueNumericUpDown").Value = 40;
+                    Reflect.Call(limit, "executeButton_Click", null, EventArgs.Empty);
+                }
+                foreach (int version in new[] { 2, 3 })
+                    using (var demodulator = new TestVersionOfDemodulatorSoftware(ecobox.Port, "English", "EcoStreet 2", true))
+                    {
+                        Reflect.Field<NumericUpDown>(demodulator, "valueNumericUpDown").Value = version;
+                        Reflect.Call(demodulator, "executeButton_Click", null, EventArgs.Empty);
+                    }
+
+                Assert.Equal(new[] { texts.getMessageForCorrectSentLimitOfMaxPowIn("English"),
+                    texts.getMessageForInCorrectSentTestingSequenceForDemodulator("English"),
+                    texts.getMessageForCorrectSentTestingSequenceForDemodulator("English") }, screen.Messages);
                 var comm = new Communication();
                 Assert.True(comm.Open(ecobox.Port, 9600, 8, Parity.None, StopBits.One));
-                comm.LimitOfMaxPowerInput = 40;
-                comm.IsSendingLimitOfMaxPowerInputActive = true;
-                comm.sendStartByte();
-                Thread.Sleep(300);
-                Assert.False(comm.IsSendingLimitOfMaxPowerInputActive);
                 comm.IsGettingComsumptionFromEcobox = true;
                 comm.sendStartByte();
                 Thread.Sleep(300);
                 Assert.Equal(40, comm.ConsumptionFromEcobox);
-
-                foreach (byte version in new byte[] { 2, 3 })
-                {
-                    comm.VersionOfDemodulatorSoftware = version;
-                    comm.IsTestingVersionOfDemodulatorActive = true;
-                    comm.sendStartByte();
-                    Thread.Sleep(300);
-                    Assert.Equal(version == 2, comm.IsTestingVersionOfDemodulatorActive);
-                }
                 comm.Close();
             }
         }

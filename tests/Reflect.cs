@@ -1,3 +1,4 @@
+using System;
 using System.Reflection;
 
 namespace EcoStreet.Tests
@@ -7,17 +8,29 @@ namespace EcoStreet.Tests
     {
         public static T Field<T>(object owner, string name)
         {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+            return (T)field(owner, name).GetValue(owner);
         }
 
         public static void Set(object owner, string name, object value)
         {
-            owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(owner, value);
+            field(owner, name).SetValue(owner, value);
         }
 
         public static object Call(object owner, string name, params object[] args)
         {
-            return owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, args);
+            Type type = owner.GetType();
+            while (type.GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public) == null)
+                type = type.BaseType;
+            return type.GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, args);
+        }
+
+        /// <summary>The field as declared on the owner's class or on the class it derives from.</summary>
+        private static FieldInfo field(object owner, string name)
+        {
+            Type type = owner.GetType();
+            while (type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public) == null)
+                type = type.BaseType;
+            return type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
         }
     }
 }

@@ -1,6 +1,6 @@
 namespace EcoStreet
 {
-    partial class TestVersionOfDemodulatorSoftware
+    partial class DeviceValueForm
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -51,11 +51,9 @@ namespace EcoStreet
             // 
             this.valueNumericUpDown.Location = new System.Drawing.Point(280, 12);
             this.valueNumericUpDown.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
-            this.valueNumericUpDown.Maximum = new decimal(new int[] { 255, 0, 0, 0 });
             this.valueNumericUpDown.Name = "valueNumericUpDown";
             this.valueNumericUpDown.Size = new System.Drawing.Size(75, 22);
             this.valueNumericUpDown.TabIndex = 1;
-            this.valueNumericUpDown.Value = new decimal(new int[] { 1, 0, 0, 0 });
             // 
             // progressBar
             // 
@@ -84,7 +82,7 @@ namespace EcoStreet
             this.closeButton.Size = new System.Drawing.Size(95, 25);
             this.closeButton.TabIndex = 3;
             // 
-            // TestVersionOfDemodulatorSoftware
+            // DeviceValueForm
             // 
             this.BackgroundImage = global::EcoStreet.Properties.Resources.backgroundTexture;
             this.CancelButton = this.closeButton;
@@ -96,7 +94,7 @@ namespace EcoStreet
             this.Icon = global::EcoStreet.Properties.Resources.EcoStreet_ico1_on1;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = "TestVersionOfDemodulatorSoftware";
+            this.Name = "DeviceValueForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.mainPanel.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.valueNumericUpDown)).EndInit();
