@@ -888,6 +888,8 @@ namespace EcoStreet
         {
             DoubleBuffered = true;
             RectangleF marginBounds = printDocument.DefaultPageSettings.PrintableArea;
+            // Mono leaves PrintableArea empty; the whole paper, in portrait as PrintableArea gives it, stands in.
+            if (marginBounds.IsEmpty) marginBounds = new RectangleF(0, 0, printDocument.DefaultPageSettings.PaperSize.Width, printDocument.DefaultPageSettings.PaperSize.Height);
             e.Graphics.SmoothingMode = SmoothingMode.HighQuality;
             e.Graphics.PixelOffsetMode = PixelOffsetMode.HighQuality;
             e.Graphics.SmoothingMode = SmoothingMode.HighQuality;

@@ -1,4 +1,6 @@
 using System;
+using System.Drawing;
+using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -138,6 +140,23 @@ namespace EcoStreet.Tests
             string written = File.ReadAllText(pdf);
             Assert.StartsWith("%PDF", written);
             Assert.Contains("/MediaBox[0 0 842 611]", written);
+        }
+
+        [Fact]
+        public void PrintedPageHoldsTheChart()
+        {
+            using (var form = new EcoStreetForm(new string[0]))
+            using (var page = new Bitmap(1169, 827))
+            using (var graphics = Graphics.FromImage(page))
+            {
+                graphics.Clear(Color.White);
+                var document = Reflect.Field<PrintDocument>(form, "printDocument");
+                document.DefaultPageSettings.Landscape = true;
+                var bounds = new Rectangle(0, 0, page.Width, page.Height);
+                Reflect.Call(form, "printDocument_PrintPage", document, new PrintPageEventArgs(graphics, bounds, bounds, document.DefaultPageSettings));
+
+                Assert.NotEqual(Color.White.ToArgb(), page.GetPixel(page.Width / 4, page.Height / 8).ToArgb());
+            }
         }
     }
 }
