@@ -614,8 +614,8 @@ namespace EcoStreet
 
                 // The last segment after '\\' is the file name. For example, C:\Plans\Night.vpp
                 // gives Night.vpp, and then Night. Replace removes every occurrence of the
-                // extension text, not only a trailing one.
-                string[] nameOfSchedule = sfd.FileName.Split('\\');
+                // extension text, not only a trailing one. Mono's paths part at '/'.
+                string[] nameOfSchedule = sfd.FileName.Split('\\', '/');
 
                 string fileName;
                 

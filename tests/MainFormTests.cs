@@ -158,5 +158,29 @@ namespace EcoStreet.Tests
                 Assert.NotEqual(Color.White.ToArgb(), page.GetPixel(page.Width / 4, page.Height / 8).ToArgb());
             }
         }
+
+        [Fact]
+        public void SavedScheduleOpensFromTheMenuInAnotherWindow()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".ecsa");
+            int intervals;
+            using (new Answering(dialog: fileDialog => Answering.ChooseFile(fileDialog, file)))
+            {
+                using (var form = new EcoStreetForm(new string[0]))
+                {
+                    Reflect.Call(form, "predefinedSchedule1Button_Click", null, EventArgs.Empty);
+                    intervals = Reflect.Field<GraphPanel>(form, "graphPanel").IntervalLines.Count;
+                    Reflect.Call(form, "saveAsToolStripMenuItem_Click", null, EventArgs.Empty);
+                }
+                using (var form = new EcoStreetForm(new string[0]))
+                {
+                    Reflect.Call(form, "openToolStripMenuItem_Click", null, EventArgs.Empty);
+
+                    var chart = Reflect.Field<GraphPanel>(form, "graphPanel");
+                    Assert.Equal(intervals, chart.IntervalLines.Count);
+                    Assert.StartsWith(Path.GetFileNameWithoutExtension(file) + " - ", form.Text);
+                }
+            }
+        }
     }
 }
