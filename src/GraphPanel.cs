@@ -137,7 +137,7 @@ namespace EcoStreet
             get
             {
                 int percent = 100;
-                for (int i = 0; i < IntervalLines.Count && i + 1 < SeparationLines.Count; i++)
+                for (int i = 0; i < intervalCount; i++)
                     if (i == 0 || simulationX >= SeparationLines[i].StartPointOfLine.X)
                         percent = percentOf(IntervalLines[i].HeightOfReducedIntenzity);
                 if (!IsUsingDali)
@@ -239,7 +239,7 @@ namespace EcoStreet
         public List<Interval> getIntervalsForSendingToPanther()
         {
             var intervals = new List<Interval>();
-            for (int i = 0; i < IntervalLines.Count && i + 1 < SeparationLines.Count; i++)
+            for (int i = 0; i < intervalCount; i++)
                 intervals.Add(new Interval(SeparationLines[i + 1].StartPointOfLine.X - SeparationLines[i].StartPointOfLine.X,
                     percentOf(IntervalLines[i].HeightOfReducedIntenzity)));
             return intervals;
@@ -372,6 +372,12 @@ namespace EcoStreet
             return index == 0 || index == SeparationLines.Count - 1 || (forcedMidnightRadioButtonChecked && x == MIDNIGHT);
         }
 
+        /// <summary>Intervals that have a separation line on both sides.</summary>
+        private int intervalCount
+        {
+            get { return Math.Min(IntervalLines.Count, SeparationLines.Count - 1); }
+        }
+
         private int separationLineAt(int x)
         {
             for (int i = 0; i < SeparationLines.Count; i++)
@@ -382,7 +388,7 @@ namespace EcoStreet
 
         private int intervalAt(int x)
         {
-            for (int i = 0; i + 1 < SeparationLines.Count && i < IntervalLines.Count; i++)
+            for (int i = 0; i < intervalCount; i++)
                 if (x > SeparationLines[i].StartPointOfLine.X && x < SeparationLines[i + 1].StartPointOfLine.X)
                     return i;
             return -1;
@@ -584,7 +590,7 @@ namespace EcoStreet
 
         private void refreshTable()
         {
-            int count = Math.Min(IntervalLines.Count, SeparationLines.Count - 1);
+            int count = intervalCount;
             intervalTable.Columns.Clear();
             for (int i = 0; i < count; i++)
             {
@@ -640,7 +646,7 @@ namespace EcoStreet
                 if (minimumPercent > 0)
                     using (Brush forbidden = new HatchBrush(HatchStyle.BackwardDiagonal, Color.FromArgb(120, Color.Red), Color.Transparent))
                         g.FillRectangle(forbidden, LEFT, TOP + lowestAllowedHeight() + 1, RIGHT - LEFT, BOTTOM - TOP - lowestAllowedHeight() - 2);
-                for (int i = 0; i < IntervalLines.Count && i + 1 < SeparationLines.Count; i++)
+                for (int i = 0; i < intervalCount; i++)
                 {
                     IntervalLine line = IntervalLines[i];
                     int from = SeparationLines[i].StartPointOfLine.X, to = SeparationLines[i + 1].StartPointOfLine.X;
