@@ -226,7 +226,7 @@ namespace EcoStreet
                 send(SCHEDULE, withFlags(payload.ToArray()));
             }
             else if (isRemovingIntervalsActive)
-                send(ERASE, withFlags(addressed(false, LampID).ToArray()));
+                send(ERASE, withFlags(addressed(false, LampID)));
             else if (isGroupSettingForBallastActive)
                 send(GROUP, withFlags((byte)(LampID >> 8), (byte)LampID, (byte)GroupToAssign));
             else if (isRemovingAllGroupsActive)
@@ -335,11 +335,7 @@ namespace EcoStreet
                 {
                     watts = (watts << 8) | b;
                     if (--wattsBytesMissing == 0)
-                    {
-                        consumptionFromEcobox = watts;
-                        isComsumptionFromEcoboxReceived = true;
-                        isGettingComsumptionFromEcobox = false;
-                    }
+                        consumptionReceived(watts);
                     continue;
                 }
                 handleAnswer(b, ref wattsBytesMissing, ref watts);
@@ -379,13 +375,16 @@ namespace EcoStreet
                 case NORMAL_TEMPERATURE: isPanterOverheated = false; break;
                 case REFUSED:
                     if (isGettingComsumptionFromEcobox)
-                    {
-                        consumptionFromEcobox = -2;
-                        isComsumptionFromEcoboxReceived = true;
-                        isGettingComsumptionFromEcobox = false;
-                    }
+                        consumptionReceived(-2);
                     break;
             }
+        }
+
+        private void consumptionReceived(int watts)
+        {
+            consumptionFromEcobox = watts;
+            isComsumptionFromEcoboxReceived = true;
+            isGettingComsumptionFromEcobox = false;
         }
         #endregion
     }
