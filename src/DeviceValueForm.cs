@@ -19,7 +19,7 @@ namespace EcoStreet
         private string applicationName = "EcoStreet 2";
 
         protected DeviceValueForm(string serialPortName, string language, string applicationName, bool isBriletorVersionOfApplication,
-            Func<Languages, string, string[]> texts, int maximum, int value)
+            int maximum, int value)
         {
             InitializeComponent();
             languageClass = new Languages(isBriletorVersionOfApplication);
@@ -27,14 +27,16 @@ namespace EcoStreet
             this.language = language;
             this.applicationName = applicationName;
             this.comm = new Communication();
-            // Title, value label and execute button, in that order.
-            string[] text = texts(languageClass, language);
-            this.Text = text[0];
-            this.valueLabel.Text = text[1];
-            this.executeButton.Text = text[2];
             this.closeButton.Text = languageClass.getCloseButtonText(this.language);
             this.valueNumericUpDown.Maximum = maximum;
             this.valueNumericUpDown.Value = value;
+        }
+
+        protected void setTexts(string title, string valueLabelText, string executeButtonText)
+        {
+            this.Text = title;
+            this.valueLabel.Text = valueLabelText;
+            this.executeButton.Text = executeButtonText;
         }
 
         /// <summary>Puts the value into comm and sets the request's flag, which comm clears on the confirmation.</summary>

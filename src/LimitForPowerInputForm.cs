@@ -6,9 +6,10 @@ namespace EcoStreet
     public class LimitForPowerInputForm : DeviceValueForm
     {
         public LimitForPowerInputForm(string serialPortName, string language, string applicationName)
-            : base(serialPortName, language, applicationName, true, (texts, l) => new[] { texts.getLimitOfMaxPowerInputText(l),
-                texts.getLimitOfMaxPowerInputForSetLabelText(l), texts.getSetCLOText(l) }, 100, 100)
+            : base(serialPortName, language, applicationName, true, 100, 100)
         {
+            setTexts(languageClass.getLimitOfMaxPowerInputText(language), languageClass.getLimitOfMaxPowerInputForSetLabelText(language),
+                languageClass.getSetCLOText(language));
         }
 
         protected override void startRequest(byte value)

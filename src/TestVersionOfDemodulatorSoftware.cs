@@ -7,9 +7,10 @@ namespace EcoStreet
     public class TestVersionOfDemodulatorSoftware : DeviceValueForm
     {
         public TestVersionOfDemodulatorSoftware(string serialPortName, string language, string applicationName, bool isBriletorVersionOfApplication)
-            : base(serialPortName, language, applicationName, isBriletorVersionOfApplication, (texts, l) => new[] { texts.getTestVersionOfDemodulatorSoftwareText(l),
-                texts.getversionOfSoftwareLabelText(l), texts.getExecuteTestButtonText(l) }, 255, 1)
+            : base(serialPortName, language, applicationName, isBriletorVersionOfApplication, 255, 1)
         {
+            setTexts(languageClass.getTestVersionOfDemodulatorSoftwareText(language), languageClass.getversionOfSoftwareLabelText(language),
+                languageClass.getExecuteTestButtonText(language));
         }
 
         protected override void startRequest(byte value)
