@@ -6,31 +6,32 @@ namespace EcoStreet.Tests
     /// <summary>Reads a form's private control or field, as a person reads the screen.</summary>
     static class Reflect
     {
+        private const BindingFlags AnyInstanceMember = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+
         public static T Field<T>(object owner, string name)
         {
-            return (T)field(owner, name).GetValue(owner);
+            return (T)declared(owner, type => type.GetField(name, AnyInstanceMember)).GetValue(owner);
         }
 
         public static void Set(object owner, string name, object value)
         {
-            field(owner, name).SetValue(owner, value);
+            declared(owner, type => type.GetField(name, AnyInstanceMember)).SetValue(owner, value);
         }
 
         public static object Call(object owner, string name, params object[] args)
         {
-            Type type = owner.GetType();
-            while (type.GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public) == null)
-                type = type.BaseType;
-            return type.GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, args);
+            return declared(owner, type => type.GetMethod(name, AnyInstanceMember)).Invoke(owner, args);
         }
 
-        /// <summary>The field as declared on the owner's class or on the class it derives from.</summary>
-        private static FieldInfo field(object owner, string name)
+        /// <summary>The member as declared on the owner's class or on a class it derives from.</summary>
+        private static T declared<T>(object owner, Func<Type, T> find) where T : class
         {
-            Type type = owner.GetType();
-            while (type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public) == null)
-                type = type.BaseType;
-            return type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+            for (Type type = owner.GetType(); ; type = type.BaseType)
+            {
+                T member = find(type);
+                if (member != null)
+                    return member;
+            }
         }
     }
 }
