@@ -35,7 +35,7 @@ namespace EcoStreet.Tests
             timer.Start();
         }
 
-        public bool Wait(Func<bool> done, int seconds = 10)
+        public static bool Wait(Func<bool> done, int seconds = 10)
         {
             DateTime timeout = DateTime.Now.AddSeconds(seconds);
             while (!done())

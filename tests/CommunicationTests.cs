@@ -25,14 +25,7 @@ namespace EcoStreet.Tests
         /// <summary>Waits as the forms do: true when the device's answer cleared the flag in time.</summary>
         static bool answered(Func<bool> isActive, int seconds = 3)
         {
-            DateTime timeout = DateTime.Now.AddSeconds(seconds);
-            while (isActive())
-            {
-                if (timeout < DateTime.Now)
-                    return false;
-                Thread.Sleep(10);
-            }
-            return true;
+            return Answering.Wait(() => !isActive(), seconds);
         }
 
         static bool testScheduleId(Communication comm, byte id)

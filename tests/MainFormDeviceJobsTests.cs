@@ -39,7 +39,7 @@ namespace EcoStreet.Tests
                 int sent = Reflect.Field<List<Schedule>>(form, "historyOfSentSchedules").Count;
                 click(form, "sendDataButton_Click");
 
-                Assert.True(screen.Wait(() => screen.Messages.Count == 2));
+                Assert.True(Answering.Wait(() => screen.Messages.Count == 2));
                 Assert.Equal(texts.getMessageForCannotInstallNotregisteredSchedule(language), screen.Messages[0]);
                 Assert.Equal(texts.getMessageForCorrectSentIntervalsToPanther(language), screen.Messages[1]);
                 var registered = Reflect.Field<EvidenceOfSchedules>(form, "evidenceOfSchedules").ListOfRegisteredScheduled.Last();
@@ -62,7 +62,7 @@ namespace EcoStreet.Tests
             {
                 click(form, "eraseScheduleButton_Click");
 
-                Assert.True(screen.Wait(() => !Reflect.Field<GraphPanel>(form, "graphPanel").IsSendingDataToEcobox));
+                Assert.True(Answering.Wait(() => !Reflect.Field<GraphPanel>(form, "graphPanel").IsSendingDataToEcobox));
                 Assert.Equal(texts.getErasingScheduleLabelText(language), Reflect.Field<Label>(form, "sendingIntervalsLabel").Text);
                 Assert.Empty(screen.Messages);
             }
@@ -81,7 +81,7 @@ namespace EcoStreet.Tests
                 Reflect.Field<TextBox>(form, "lampID3TextBox").Text = "3";
                 click(form, "assignGroupsButton_Click");
 
-                Assert.True(screen.Wait(() => screen.Messages.Count == 2));
+                Assert.True(Answering.Wait(() => screen.Messages.Count == 2));
                 Assert.Equal(texts.getMessageForCorrectAssigningGroupsToPanther(language), screen.Messages[0]);
                 Assert.Equal(texts.getMessageForInCorrectSentDataForAssigningGroupsToPanther(language), screen.Messages[1]);
             }
@@ -96,7 +96,7 @@ namespace EcoStreet.Tests
             {
                 Func<int, string> digit = i => Reflect.Field<Label>(form, "powerConsumptionLabel" + i).Text;
                 click(form, "showAndStartPowerConsumptionButton_Click");
-                bool shown = screen.Wait(() => digit(3) == "7" && digit(4) == "4");
+                bool shown = Answering.Wait(() => digit(3) == "7" && digit(4) == "4");
                 click(form, "hidePowerConsumptionPanelButton_Click");
                 // The polling thread ends after its pause of at most 500 ms.
                 System.Threading.Thread.Sleep(600);
