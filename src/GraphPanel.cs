@@ -34,6 +34,8 @@ namespace EcoStreet
         private bool isOpenedSimulationMode, isPrinting, isSimulationRunning, isSimulationPaused;
         private int simulationX = LEFT;
         private int minimumPercent;
+        // Minutes by which the forced-midnight times are shifted (the country's or a typed offset).
+        private int countryTimeOffset;
         private bool isSettingStartHour;
         // Edit tool: the separation line or the interval being dragged, or -1.
         private int draggedSeparationLine = -1, draggedInterval = -1;
@@ -124,7 +126,11 @@ namespace EcoStreet
         public bool IsOpenedSimulationMode { set { isOpenedSimulationMode = value; } }
         public bool IsSendingDataToEcobox { get; set; }
         public bool IsUsingDali { get; set; }
-        public int CountryTimeOffset { get; set; }
+        public int CountryTimeOffset
+        {
+            get { return countryTimeOffset; }
+            set { countryTimeOffset = value; refreshTable(); }
+        }
         public string ApplicationName { get; set; }
         public Communication Comm { get; set; }
 
@@ -556,8 +562,10 @@ namespace EcoStreet
                 message = languageClass.getMessageForShowPopUpForRestrictionOfIntenzityForTable(language, minimumPercent);
             else if (!isEditingBlocked)
             {
+                // The grid is still ending its edit (Enter moves on to the next cell): the table is
+                // rebuilt after that, as for a refused value.
                 IntervalLines[e.ColumnIndex].HeightOfReducedIntenzity = 3 * (100 - percent);
-                scheduleChanged(true);
+                BeginInvoke(new MethodInvoker(() => scheduleChanged(true)));
                 return;
             }
             if (message != null)

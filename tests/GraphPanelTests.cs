@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
@@ -77,6 +78,40 @@ namespace EcoStreet.Tests
             chart.IntervalLines[1].HeightOfReducedIntenzity = 240;
             chart.restrictionOfIntenzityComboBox_SelectedIndexChanged(4, true);
             Assert.Equal(150, chart.Heights[1]);
+        }
+
+        [Fact]
+        public void PowerTypedIntoTheTableAndCommittedWithEnterSetsTheLevel()
+        {
+            using (var form = new EcoStreetForm(new string[0]))
+            {
+                form.Show();
+                var chart = Reflect.Field<GraphPanel>(form, "graphPanel");
+                var table = Reflect.Field<DataGridView>(chart, "intervalTable");
+                table.CurrentCell = table.Rows[3].Cells[0];
+                table.BeginEdit(true);
+                table.EditingControl.Text = "70";
+                Reflect.Call(table, "ProcessDialogKey", Keys.Enter);
+                Application.DoEvents();
+
+                Assert.Equal(90, chart.IntervalLines[0].HeightOfReducedIntenzity);
+                Assert.Equal("70", table.Rows[3].Cells[0].Value);
+                Assert.False(chart.IsNewScheduletWithoutChanges);
+            }
+        }
+
+        [Fact]
+        public void TableTimesFollowTheMidnightOffsetInForce()
+        {
+            using (var form = new EcoStreetForm(new string[0]))
+            {
+                Reflect.Call(form, "newScheduleForForcedMidnight", null, EventArgs.Empty);
+                Reflect.Field<NumericUpDown>(form, "offsetOfMidnightNumericUpDown").Value = 30;
+
+                var table = Reflect.Field<DataGridView>(Reflect.Field<GraphPanel>(form, "graphPanel"), "intervalTable");
+                Assert.Equal("16:30 - 00:30", table.Rows[4].Cells[0].Value);
+                Assert.Equal("00:30 - 08:30", table.Rows[4].Cells[1].Value);
+            }
         }
 
         [Fact]
