@@ -31,7 +31,8 @@ namespace EcoStreet
     ///   0x0F DEMODULATOR   FLAGS VERSION (demodulator software)       answer 0x8F
     /// Device to PC, besides the answers: 0xE0 overheated, 0xE1 temperature normal again, 0xE2 the
     /// request was refused (the lamp does not hold it, or no lamp answered). A refused consumption
-    /// request reads as -2; any other refusal leaves the flag set, so the caller times out.
+    /// request reads as -2 and a refused real-time code ends the wait as its answer does; any other
+    /// refusal leaves the flag set, so the caller times out.
     /// </summary>
     public class Communication
     {
@@ -188,7 +189,7 @@ namespace EcoStreet
         public void sendStartByteForRealSimulation()
         {
             waiting = true;
-            send(REAL_SIM, withFlags(addressed(IsGroupIdtActive, GroupID), (byte)clamp(RealSimulationIntenzity)));
+            send(REAL_SIM, withFlags(addressed(IsGroupIdtActive, IsGroupIdtActive ? GroupID : LampID), (byte)clamp(RealSimulationIntenzity)));
         }
 
         public void sendStartByteForIdAssigning()
@@ -376,6 +377,8 @@ namespace EcoStreet
                 case REFUSED:
                     if (isGettingComsumptionFromEcobox)
                         consumptionReceived(-2);
+                    else
+                        waiting = false;
                     break;
             }
         }

@@ -97,6 +97,7 @@ namespace EcoStreet
             notPluggedLampInfoTimer.Tick += notPluggedLampInfoTimer_Tick;
             refreshTimeForChangesInSchemeTimer = new System.Windows.Forms.Timer { Interval = 500 };
             refreshTimeForChangesInSchemeTimer.Tick += refreshTimeForChangesInScheme_Tick;
+            refreshTimeForChangesInSchemeTimer.Start();
             measuringConsumptionAfterSendingTimer = new System.Windows.Forms.Timer { Interval = 1000 };
             measuringConsumptionAfterSendingTimer.Tick += measuringConsumptionAfterSendingTimer_Tick;
             printDocument.PrintPage += printDocument_PrintPage;

@@ -86,6 +86,26 @@ namespace EcoStreet.Tests
         }
 
         [Fact]
+        public void RealTimeCodeInLampModeDimsTheLampOfThatId()
+        {
+            using (var ecobox = new StandInEcobox("--lamps 2,3 --lamp-watts 60"))
+            {
+                Communication comm = connect(ecobox);
+                comm.LampID = 2;
+                comm.GroupID = 1;
+                comm.RealSimulationIntenzity = 50;
+                comm.sendStartByteForRealSimulation();
+                Assert.True(answered(() => comm.Waiting));
+
+                comm.IsGettingComsumptionFromEcobox = true;
+                comm.sendStartByte();
+                Assert.True(answered(() => !comm.IsComsumptionFromEcoboxReceived));
+                Assert.Equal(30 + 60, comm.ConsumptionFromEcobox);
+                comm.Close();
+            }
+        }
+
+        [Fact]
         public void ChangedIdAddressesTheLampAndTheOldOneNoLonger()
         {
             using (var ecobox = new StandInEcobox("--lamps 5"))

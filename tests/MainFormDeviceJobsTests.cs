@@ -54,6 +54,23 @@ namespace EcoStreet.Tests
         }
 
         [Fact]
+        public void EditedRegisteredScheduleMustBeRegisteredAgainBeforeInstalling()
+        {
+            using (var form = new EcoStreetForm(new string[0]))
+            using (var screen = new Answering(DialogResult.No, registration => click(registration, "saveButton_Click")))
+            {
+                var register = Reflect.Field<ComboBox>(form, "evidenceOfSchedulesComboBox");
+                click(form, "scheduleRegistrationToolStripMenuItem_Click");
+                Assert.NotEqual(-1, register.SelectedIndex);
+
+                Reflect.Call(Reflect.Field<GraphPanel>(form, "graphPanel"), "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 300, 100, 0));
+                Assert.True(Answering.Wait(() => register.SelectedIndex == -1, 3));
+                click(form, "sendDataButton_Click");
+                Assert.Equal(texts.getMessageForCannotInstallNotregisteredSchedule(language), screen.Messages.Single());
+            }
+        }
+
+        [Fact]
         public void ErasingIsConfirmedByTheLamps()
         {
             using (var ecobox = new StandInEcobox())
@@ -103,6 +120,27 @@ namespace EcoStreet.Tests
 
                 Assert.True(shown);
                 Assert.Equal("", digit(1) + digit(2));
+                Assert.Empty(screen.Messages);
+            }
+        }
+
+        [Fact]
+        public void SimulationToAGroupThatNoLampHoldsPlaysOnAndCanBeStopped()
+        {
+            using (var ecobox = new StandInEcobox("--lamps 1,2"))
+            using (var form = formOn(ecobox))
+            using (var screen = new Answering())
+            {
+                Reflect.Field<RadioButton>(form, "groupIDRadioButton").Checked = true;
+                Reflect.Field<TextBox>(form, "groupIdTextBox").Text = "5";
+                var comm = Reflect.Field<Communication>(form, "comm");
+                var stop = Reflect.Field<Button>(form, "stopSimulationButton");
+                click(form, "startSimulationButton_Click");
+                // The first tick sends the level and disables Stop until the device has answered.
+                bool stoppable = Answering.Wait(() => comm.RealSimulationIntenzity != -1 && stop.Enabled, 5);
+                click(form, "stopSimulationButton_Click");
+
+                Assert.True(stoppable);
                 Assert.Empty(screen.Messages);
             }
         }
