@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -84,6 +85,59 @@ namespace EcoStreet.Tests
                 Reflect.Field<ToolStripMenuItem>(form, "englishLanguageToolStripMenuItem").PerformClick();
                 Assert.Equal("Interval", Reflect.Field<Label>(form, "intervalLabel").Text);
                 Assert.Equal(new Languages(true).getGroupsSelectionLabelText("English"), Reflect.Field<Label>(form, "groupsSelectionLabel").Text);
+            }
+        }
+
+        [Fact]
+        public void CalculatorGetsTheScheduleAndWhatItHandsBackOnYesBecomesTheMainWindowsSchedule()
+        {
+            using (var form = new EcoStreetForm(new string[0]))
+            {
+                Reflect.Call(form, "predefinedSchedule1Button_Click", null, EventArgs.Empty);
+                var chart = Reflect.Field<GraphPanel>(form, "graphPanel");
+                int handedIntervals = 0;
+                using (new Answering(dialog: calculator =>
+                {
+                    handedIntervals = ((EnergySavingCalculator.MainForm)calculator).Schedule.IntervalLines.Count;
+                    Reflect.Field<ComboBox>(calculator, "countries").SelectedItem = "Austria";
+                    calculator.DialogResult = DialogResult.Yes;
+                }))
+                    Reflect.Call(form, "showEnergySavingCalculatorButton_Click", null, EventArgs.Empty);
+
+                Assert.Equal(chart.IntervalLines.Count, handedIntervals);
+                Assert.Equal("Austria", Reflect.Field<ComboBox>(form, "countryComboBox").Text);
+                Assert.False(chart.IsNewScheduletWithoutChanges);
+            }
+        }
+
+        [Fact]
+        public void ExpiredTrialStartsAsExpiredAndRefusesInstallingAndTheCalculator()
+        {
+            var texts = new Languages(true);
+            string trialFile = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "BRILETOR", "trial.dat");
+            Directory.CreateDirectory(Path.GetDirectoryName(trialFile));
+            File.WriteAllText(trialFile, DateTime.Today.AddDays(-31).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
+            try
+            {
+                using (var form = new EcoStreetForm(new string[0]))
+                using (var screen = new Answering(dialog: registration => registration.Close()))
+                {
+                    Assert.EndsWith(texts.getMessageForTrialVersionExpiredInTitleText("Slovak"), form.Text);
+                    Assert.Equal(texts.getMessageForTrialVersionLabelIfExpired("Slovak"), Reflect.Field<Label>(form, "trialVersionLabel").Text);
+
+                    Reflect.Call(form, "sendDataButton_Click", null, EventArgs.Empty);
+                    Reflect.Call(form, "showEnergySavingCalculatorButton_Click", null, EventArgs.Empty);
+                    Reflect.Call(form, "registrationToolStripMenuItem_Click", null, EventArgs.Empty);
+
+                    string expired = texts.getMessageForTrialLicenceValidityPeriodHasExpired("Slovak");
+                    Assert.Equal(new[] { expired, expired }, screen.Messages);
+                    Assert.Equal(SoftwareLocker.RunTypes.TrialExpired, Reflect.Field<SoftwareLocker.RunTypes>(form, "runType"));
+                    Assert.EndsWith(texts.getMessageForTrialVersionExpiredInTitleText("Slovak"), form.Text);
+                }
+            }
+            finally
+            {
+                File.Delete(trialFile);
             }
         }
 

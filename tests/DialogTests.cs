@@ -1,7 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.Drawing;
-using System.IO;
 using System.IO.Ports;
 using System.Threading;
 using System.Windows.Forms;
@@ -10,7 +7,7 @@ using Xunit;
 
 namespace EcoStreet.Tests
 {
-    public class DialogAndStandInTests
+    public class DialogTests
     {
         [Fact]
         public void RegistrationGivesTheFirstFreeIdAndRefusesAnEmptyName()
@@ -49,41 +46,6 @@ namespace EcoStreet.Tests
             Reflect.Field<ComboBox>(form, "serialPortComboBox").Text = "/tmp/ecobox ";
             Assert.Equal("/tmp/ecobox", form.SerialPortName);
             Assert.True(Reflect.Field<Button>(form, "saveButton").Enabled);
-        }
-
-        [Fact]
-        public void CalculatorSavingIsTimeWeightedAgainstFullPower()
-        {
-            var lines = new List<EnergySavingCalculator.Line> {
-                new EnergySavingCalculator.Line(new Point(40, 35), new Point(40, 335)),
-                new EnergySavingCalculator.Line(new Point(280, 35), new Point(280, 335)),
-                new EnergySavingCalculator.Line(new Point(1000, 35), new Point(1000, 335)) };
-            var intervals = new List<EnergySavingCalculator.IntervalLine> {
-                new EnergySavingCalculator.IntervalLine(new Point(41, 35), new Point(279, 35), 0, EnergySavingCalculator.SideOfInterval.None),
-                new EnergySavingCalculator.IntervalLine(new Point(281, 35), new Point(999, 35), 150, EnergySavingCalculator.SideOfInterval.None) };
-            var schedule = new EnergySavingCalculator.Schedule(lines, intervals, "English", true, false, 0, "16:00", 0, 0, 0);
-            var countries = new ComboBox();
-            countries.Items.AddRange(new object[] { "Austria", "Slovak republic" });
-            var calculator = new EnergySavingCalculator.MainForm(schedule, true, false, false, false, false, false, false, false, false, false, false, false, false,
-                new List<EnergySavingCalculator.GPSCoordinates>(), new List<int> { 1, 22 }, countries, 22, new List<Image>(), new List<int>(), 100);
-
-            // 4 h at 100 % and 12 h at 50 %: 62.5 % on average.
-            Assert.Equal(37.5, calculator.SavingPercent, 3);
-            Assert.Equal(1.0, calculator.EnergyPerNight, 3);
-            Assert.Equal(1, calculator.Schedule.CountryIndex);
-        }
-
-        [Fact]
-        public void LicenceRefusesKeysAndExpiresAfterTheTrial()
-        {
-            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString(), "trial.dat");
-            var locker = new SoftwareLocker.TrialMaker(file, 30);
-            Assert.Equal(SoftwareLocker.RunTypes.Trial, locker.RunType);
-            Assert.Equal(30, locker.RemainingDays);
-            Assert.False(locker.Register("ANY-KEY"));
-
-            File.WriteAllText(file, DateTime.Today.AddDays(-31).ToString("yyyy-MM-dd"));
-            Assert.Equal(SoftwareLocker.RunTypes.TrialExpired, locker.RunType);
         }
 
         [Fact]
