@@ -28,6 +28,15 @@ namespace EcoStreet.Tests
             return Answering.Wait(() => !isActive(), seconds);
         }
 
+        /// <summary>Reads the lamps' consumption as the wattmeter does, once the device has answered.</summary>
+        static int consumption(Communication comm)
+        {
+            comm.IsGettingComsumptionFromEcobox = true;
+            comm.sendStartByte();
+            Assert.True(answered(() => !comm.IsComsumptionFromEcoboxReceived));
+            return comm.ConsumptionFromEcobox;
+        }
+
         static bool testScheduleId(Communication comm, byte id)
         {
             comm.IsIdOfScheduleTestingActive = true;
@@ -76,11 +85,7 @@ namespace EcoStreet.Tests
                 comm.RealSimulationIntenzity = 50;
                 comm.sendStartByteForRealSimulation();
                 Assert.True(answered(() => comm.Waiting));
-
-                comm.IsGettingComsumptionFromEcobox = true;
-                comm.sendStartByte();
-                Assert.True(answered(() => !comm.IsComsumptionFromEcoboxReceived));
-                Assert.Equal(60, comm.ConsumptionFromEcobox);
+                Assert.Equal(60, consumption(comm));
                 comm.Close();
             }
         }
@@ -96,11 +101,7 @@ namespace EcoStreet.Tests
                 comm.RealSimulationIntenzity = 50;
                 comm.sendStartByteForRealSimulation();
                 Assert.True(answered(() => comm.Waiting));
-
-                comm.IsGettingComsumptionFromEcobox = true;
-                comm.sendStartByte();
-                Assert.True(answered(() => !comm.IsComsumptionFromEcoboxReceived));
-                Assert.Equal(30 + 60, comm.ConsumptionFromEcobox);
+                Assert.Equal(30 + 60, consumption(comm));
                 comm.Close();
             }
         }
