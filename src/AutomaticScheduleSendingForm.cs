@@ -711,8 +711,9 @@ namespace EcoStreet
                 if(comm.IsComsumptionFromEcoboxReceived)
                 {
                     // The text is updated only while the install has not failed, so the "take the
-                    // ballast out" message stays visible after a failure.
-                    if(endingCounter<5)consumptionToolStripStatusLabel1.Text = languageClass.getMeasuredPowerConsumptionText(language) + comm.ConsumptionFromEcobox.ToString()+languageClass.getWattSymbol(language);
+                    // ballast out" message stays visible after a failure. The tests run on worker
+                    // threads, so the label is written on the window's own thread.
+                    if(endingCounter<5)Invoke(new MethodInvoker(() => consumptionToolStripStatusLabel1.Text = languageClass.getMeasuredPowerConsumptionText(language) + comm.ConsumptionFromEcobox.ToString()+languageClass.getWattSymbol(language)));
                     return comm.ConsumptionFromEcobox;
                 }
             }

@@ -131,6 +131,9 @@ namespace EcoStreet
             }
             catch (Exception)
             {
+                this.comm.Close();
+                this.enableComponents();
+                MessageBox.Show(languageClass.getMessageForInCorrectSentCLOSettings(this.language), this.applicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

@@ -139,6 +139,10 @@ namespace EcoStreet
                 catch (Exception)
                 {
                     //event operation exception while communicating with device
+                    // The port and the dialog are released, and the failure is told.
+                    comm.Close();
+                    enableComponents();
+                    MessageBox.Show(languageClass.getAssigningOfIDFailedText(language), applicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
@@ -225,9 +229,12 @@ namespace EcoStreet
                 }
                 catch (Exception)
                 {
-                    // Releases the port when an exception ends the operation.
+                    // Releases the port and the dialog when an exception ends the operation, and
+                    // tells of the failure.
                     comm.Close();
+                    enableComponents();
                     //event operation exception while communicating with device
+                    MessageBox.Show(languageClass.getChangingOfIDFailedText(language), applicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }

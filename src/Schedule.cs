@@ -208,9 +208,15 @@ namespace EcoStreet
 
         public Schedule clone()
         {
-            return new Schedule(sepratationLines, intervalLines, language, fixedControlModeActive,
+            Schedule copy = new Schedule(sepratationLines, intervalLines, language, fixedControlModeActive,
                 forcedMidnightModeActive, switchDim2ModeActive, switchDim3ModeActive, indexOfSelectedTypeLamp,
                 startHour, fileName, lampId, sentScheduleDate, adaptivityBeforeMidnight, adaptivityAfterMidnight);
+            copy.scheduleId = scheduleId;
+            copy.scheduleName = scheduleName;
+            copy.scheduleDescription = scheduleDescription;
+            copy.countryOffset = countryOffset;
+            copy.indexOfCountry = indexOfCountry;
+            return copy;
         }
     }
 }

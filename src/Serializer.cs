@@ -37,22 +37,24 @@ namespace EcoStreet
         //Serialization of schedule to file
         public void serializeSchedule(String filename, Schedule schedule)
         {
-            Stream stream = File.Open(filename, FileMode.Create);
-            BinaryFormatter binFormatter = new BinaryFormatter();
-            binFormatter.Serialize(stream, schedule);
-            stream.Close();
+            using (Stream stream = File.Open(filename, FileMode.Create))
+            {
+                BinaryFormatter binFormatter = new BinaryFormatter();
+                binFormatter.Serialize(stream, schedule);
+            }
         }
 
         //Deserialize schedule from file
         public Schedule deSerializeSchedule(String filename)
         {
             Schedule schedule;
-            Stream stream = File.Open(filename, FileMode.Open);
-            BinaryFormatter binFormatter = new BinaryFormatter();
-            //Conversion of version of this application using converter
-            binFormatter.Binder = new typeconvertor(); 
-            schedule = (Schedule)binFormatter.Deserialize(stream);
-            stream.Close();
+            using (Stream stream = File.Open(filename, FileMode.Open))
+            {
+                BinaryFormatter binFormatter = new BinaryFormatter();
+                //Conversion of version of this application using converter
+                binFormatter.Binder = new typeconvertor(); 
+                schedule = (Schedule)binFormatter.Deserialize(stream);
+            }
             return schedule;
         }
 
@@ -64,7 +66,6 @@ namespace EcoStreet
                 stream = File.Open(filename, FileMode.Create);
                 BinaryFormatter binFormatter = new BinaryFormatter();
                 binFormatter.Serialize(stream, historyOfSentSchedules);
-                stream.Close();
             }
             catch (FileNotFoundException)
             {
@@ -81,6 +82,10 @@ namespace EcoStreet
                 MessageBox.Show(languageClass.getMessageForUnexpectedProblemDuringSavingScheduleToHistory(
                     language), applicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+            finally
+            {
+                if (stream != null) stream.Close();
+            }
         }
 
         public List<Schedule> deSerializeHistoryOfSentSchedules(String filename)
@@ -88,10 +93,11 @@ namespace EcoStreet
             try
             {
                 List<Schedule> historyOfSentSchedules;
-                Stream stream = File.Open(filename, FileMode.Open);
-                BinaryFormatter binFormatter = new BinaryFormatter();
-                historyOfSentSchedules = (List<Schedule>)binFormatter.Deserialize(stream);
-                stream.Close();
+                using (Stream stream = File.Open(filename, FileMode.Open))
+                {
+                    BinaryFormatter binFormatter = new BinaryFormatter();
+                    historyOfSentSchedules = (List<Schedule>)binFormatter.Deserialize(stream);
+                }
                 return historyOfSentSchedules;
             }
             catch(FileNotFoundException)
@@ -110,22 +116,24 @@ namespace EcoStreet
         //Serialization of evidence of schedules to file
         public void serializeEvidenceOfSchedules(String filename, EvidenceOfSchedules evidenceOfSchedules)
         {
-            Stream stream = File.Open(filename, FileMode.Create);
-            BinaryFormatter binFormatter = new BinaryFormatter();
-            binFormatter.Serialize(stream, evidenceOfSchedules);
-            stream.Close();
+            using (Stream stream = File.Open(filename, FileMode.Create))
+            {
+                BinaryFormatter binFormatter = new BinaryFormatter();
+                binFormatter.Serialize(stream, evidenceOfSchedules);
+            }
         }
 
         //Deserialize evidence of schedules from file
         public EvidenceOfSchedules deSerializeEvidenceOfSchedules(String filename)
         {
             EvidenceOfSchedules evidenceOfSchedules;
-            Stream stream = File.Open(filename, FileMode.Open);
-            BinaryFormatter binFormatter = new BinaryFormatter();
-            //Conversion of version of this application using converter
-            binFormatter.Binder = new typeconvertor();
-            evidenceOfSchedules = (EvidenceOfSchedules)binFormatter.Deserialize(stream);
-            stream.Close();
+            using (Stream stream = File.Open(filename, FileMode.Open))
+            {
+                BinaryFormatter binFormatter = new BinaryFormatter();
+                //Conversion of version of this application using converter
+                binFormatter.Binder = new typeconvertor();
+                evidenceOfSchedules = (EvidenceOfSchedules)binFormatter.Deserialize(stream);
+            }
             return evidenceOfSchedules;
         }
         #endregion
@@ -133,10 +141,23 @@ namespace EcoStreet
         #region Subclasses
         private sealed class typeconvertor : SerializationBinder
         {
+            //The types that schedule and evidence files hold; a file naming any other type is refused
+            private static readonly Type[] typesOfScheduleFiles = { typeof(Schedule), typeof(EvidenceOfSchedules),
+                typeof(Line), typeof(IntervalLine), typeof(SideOfInterval), typeof(System.Drawing.Point),
+                typeof(List<Schedule>), typeof(List<Line>), typeof(List<IntervalLine>) };
+
+            private static Type allowedType(string assemblyName, string typeName)
+            {
+                Type type = Type.GetType(typeName + ", " + assemblyName);
+                if (type == null)
+                    throw new SerializationException("Unable to find assembly '" + assemblyName + "'.");
+                if (Array.IndexOf(typesOfScheduleFiles, type.IsArray ? type.GetElementType() : type) < 0)
+                    throw new SerializationException("Type " + typeName + " is not read from schedule files");
+                return type;
+            }
+
             public override Type BindToType(string assemblyName, string typeName)
             {
-                Type typeToDeserialize = null;
-
                 //Loading schedule from older version
                 if (assemblyName.Contains("EcoStreet 2, Version"))
                 {
@@ -158,7 +179,7 @@ namespace EcoStreet
                                     }
                                     else
                                     {
-                                        if (Int32.TryParse(numbers[1], out minor))
+                                        if (major == 2 && Int32.TryParse(numbers[1], out minor))
                                         {
                                             if (minor < 1)
                                             {
@@ -170,7 +191,7 @@ namespace EcoStreet
                             }
                         }
                     }
-                    return typeToDeserialize;
+                    return allowedType(assemblyName, typeName);
                 }
 
                 //Loading schedule from older version of the previous application
@@ -194,7 +215,7 @@ namespace EcoStreet
                                     }
                                     else
                                     {
-                                        if (Int32.TryParse(numbers[1], out minor))
+                                        if (major == 1 && Int32.TryParse(numbers[1], out minor))
                                         {
                                             if (minor < 1)
                                             {
@@ -206,9 +227,9 @@ namespace EcoStreet
                             }
                         }
                     }
-                    return typeToDeserialize;
+                    return allowedType(assemblyName, typeName);
                 }
-                return typeToDeserialize;
+                return allowedType(assemblyName, typeName);
             }
         }
 

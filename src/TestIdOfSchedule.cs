@@ -103,8 +103,9 @@ namespace EcoStreet
                     {
                         comm.IsIdOfScheduleTestingActive = true;
                         // Items are zero-padded strings such as "007", which parse to 7. An ID
-                        // above 255 throws OverflowException, which the empty catch swallows. With
-                        // nothing selected, Convert.ToByte(null) gives 0.
+                        // above 255 throws OverflowException, and the catch closes the port and
+                        // tells of the failed test. With nothing selected, Convert.ToByte(null)
+                        // gives 0.
                         comm.IdOfScheduleCode = Convert.ToByte(idOfRegisteredSchedulesComboBox.SelectedItem);
                         comm.IsUsingOldHarmIdentification = h20radioButton.Checked;
 
@@ -161,6 +162,9 @@ namespace EcoStreet
             }
             catch (Exception)
             {
+                comm.Close();
+                enableComponents();
+                MessageBox.Show(languageClass.getMessageForInCorrectSentTestingSequenceForDemodulator(language), applicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -227,6 +231,9 @@ namespace EcoStreet
             }
             catch (Exception)
             {
+                comm.Close();
+                enableComponents();
+                MessageBox.Show(languageClass.getMessageForInCorrectSentTestingSequenceForDemodulator(language), applicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

@@ -157,6 +157,28 @@ namespace EcoStreet.Tests
         }
 
         [Fact]
+        public void ScheduleChosenFromTheRegisterKeepsItsIdNameAndCountry()
+        {
+            using (var form = new EcoStreetForm(new string[0]))
+            using (new Answering(dialog: registration => Reflect.Call(registration, "saveButton_Click", null, EventArgs.Empty)))
+            {
+                var register = Reflect.Field<ComboBox>(form, "evidenceOfSchedulesComboBox");
+                Reflect.Call(form, "scheduleRegistrationToolStripMenuItem_Click", null, EventArgs.Empty);
+                int index = register.SelectedIndex;
+                Schedule registered = Reflect.Field<EvidenceOfSchedules>(form, "evidenceOfSchedules").ListOfRegisteredScheduled[index];
+                register.SelectedIndex = -1;
+                register.SelectedIndex = index;
+
+                Schedule opened = Reflect.Field<GraphPanel>(form, "graphPanel").Schedule;
+                Assert.NotSame(registered, opened);
+                Assert.Equal(registered.ScheduleId, opened.ScheduleId);
+                Assert.Equal(registered.ScheduleName, opened.ScheduleName);
+                Assert.Equal(registered.CountryOffset, opened.CountryOffset);
+                Assert.Equal(registered.IndexOfCountry, opened.IndexOfCountry);
+            }
+        }
+
+        [Fact]
         public void CountryChosenInCountrySettingsIsTheNextStartsCountry()
         {
             string countryFile = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "BRILETOR", "country.dat");
