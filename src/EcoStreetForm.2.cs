@@ -335,9 +335,9 @@ namespace EcoStreet
                         comm.RealSimulationIntenzity = graphPanel.CodeForActualIntenzityInRealSimulation;
                         if (previousIntenzity != comm.RealSimulationIntenzity && comm.SerialPort.IsOpen)
                         {
-                            // This parses the text box on every send. Text that is not a number
-                            // throws here, and the outer catch then stops the simulation and shows
-                            // the send error.
+                            // This parses the text box on every send. An emptied box first gets
+                            // its last valid value back, as when the mouse leaves it.
+                            if (groupIdTextBox.Text.Equals("")) groupIdTextBox.Text = tmpGroupId.ToString();
                             comm.GroupID = Convert.ToInt32(groupIdTextBox.Text);
 
                             graphPanel.showLoadingIconDuringSettingInterval();
@@ -460,6 +460,8 @@ namespace EcoStreet
             // The port is closed before the IDs and flags are set, and reopened below with the new
             // settings.
             comm.Close();
+            if (lampID2TextBox.Text.Equals("")) lampID2TextBox.Text = tmpLampId.ToString();
+            if (groupIdTextBox.Text.Equals("")) groupIdTextBox.Text = tmpGroupId.ToString();
             comm.LampID = Convert.ToInt32(lampID2TextBox.Text);
             comm.GroupID = Convert.ToInt32(groupIdTextBox.Text);
 

@@ -243,11 +243,14 @@ namespace EcoStreet
         {
             // Only while a real simulation is active and playback is stopped, Space or Return
             // pushes the current lamp and group IDs to comm again. Both text boxes are parsed
-            // whatever the addressing mode, so both must hold integers here.
+            // whatever the addressing mode; an emptied box first gets its last valid value back,
+            // as when the mouse leaves it.
             if ((comm.IsRealSimulationActive) && (!isPlaying))
             {
                 if (e.KeyCode == Keys.Space || e.KeyCode == Keys.Return)
                 {
+                    if (lampID2TextBox.Text.Equals("")) lampID2TextBox.Text = tmpLampId.ToString();
+                    if (groupIdTextBox.Text.Equals("")) groupIdTextBox.Text = tmpGroupId.ToString();
                     comm.LampID = Convert.ToInt32(lampID2TextBox.Text);
                     comm.GroupID = Convert.ToInt32(groupIdTextBox.Text);                    
                     // Set to -1 after the IDs, in the same order the addressing radio buttons use
@@ -845,6 +848,8 @@ namespace EcoStreet
                 groupIdTextBox.Enabled = false;
                 if ((comm.IsRealSimulationActive) && (!isPlaying))
                 {
+                    if (lampID2TextBox.Text.Equals("")) lampID2TextBox.Text = tmpLampId.ToString();
+                    if (groupIdTextBox.Text.Equals("")) groupIdTextBox.Text = tmpGroupId.ToString();
                     comm.LampID = Convert.ToInt32(lampID2TextBox.Text);
                     comm.GroupID = Convert.ToInt32(groupIdTextBox.Text);
                     comm.IsBroadcastActive = broadcastRadioButton.Checked;
@@ -873,6 +878,8 @@ namespace EcoStreet
                 quickSelectionOfGroupPanel.Visible = true;
                 if ((comm.IsRealSimulationActive) && (!isPlaying))
                 {
+                    if (lampID2TextBox.Text.Equals("")) lampID2TextBox.Text = tmpLampId.ToString();
+                    if (groupIdTextBox.Text.Equals("")) groupIdTextBox.Text = tmpGroupId.ToString();
                     comm.LampID = Convert.ToInt32(lampID2TextBox.Text);
                     comm.GroupID = Convert.ToInt32(groupIdTextBox.Text);
                     comm.IsBroadcastActive = broadcastRadioButton.Checked;
@@ -896,6 +903,8 @@ namespace EcoStreet
                 groupIdTextBox.Enabled = false;
                 if ((comm.IsRealSimulationActive) && (!isPlaying))
                 {
+                    if (lampID2TextBox.Text.Equals("")) lampID2TextBox.Text = tmpLampId.ToString();
+                    if (groupIdTextBox.Text.Equals("")) groupIdTextBox.Text = tmpGroupId.ToString();
                     comm.LampID = Convert.ToInt32(lampID2TextBox.Text);
                     comm.GroupID = Convert.ToInt32(groupIdTextBox.Text);
                     comm.IsBroadcastActive = broadcastRadioButton.Checked;

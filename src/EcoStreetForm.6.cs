@@ -216,7 +216,7 @@ namespace EcoStreet
                     {
                         e.Cancel = true;
                     }
-                    comm.Close();
+                    else comm.Close();
                 }
                 else if (result == DialogResult.Cancel)
                 {
@@ -230,9 +230,10 @@ namespace EcoStreet
                 {
                     e.Cancel = true;
                 }
-                comm.Close();
+                else comm.Close();
             }
-            quitThread = true;
+            // The wattmeter's threads end only when the window really closes.
+            if (!e.Cancel) quitThread = true;
         }
 
         private void koniecToolStripMenuItem_Click(object sender, EventArgs e)
@@ -298,6 +299,7 @@ namespace EcoStreet
                         if (comm.IsDeviceConnected)
                         {
                             comm.Intervals = intervalsForSending;
+                            if (lampID1TextBox.Text.Equals("")) lampID1TextBox.Text = tmpLampId.ToString();
                             comm.LampID = Convert.ToInt32(lampID1TextBox.Text);
                             comm.AdaptivityBeforeMidnight = (byte)adaptivityBeforeMidnightNumericUpDown.Value;
                             comm.AdaptivityAfterMidnight = (byte)adaptivityAfterMidnightNumericUpDown.Value;
@@ -308,6 +310,7 @@ namespace EcoStreet
                             comm.IsSentAdaptivityBeforeMidnight = false;
                             comm.IsGettingComsumptionFromEcobox = false;
                             comm.IdOfScheduleCode = (byte)evidenceOfSchedules.ListOfRegisteredScheduled[evidenceOfSchedulesComboBox.SelectedIndex].ScheduleId;
+                            if (sendingIntervalsTimer != null) sendingIntervalsTimer.Dispose();
                             sendingIntervalsTimer = new System.Windows.Forms.Timer();
                             sendingIntervalsTimer.Tick += new EventHandler(sendingIntervalsTimer_Tick);
                             sendingIntervalsTimer.Interval = 1000;
@@ -378,6 +381,7 @@ namespace EcoStreet
                     sendingDataTimeout = 0;
                     resetComponentsAfterSendingSchedule();
                     MessageBox.Show(languageClass.getMessageForCorrectSentIntervalsToPanther(language), deviceName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    if (lampID1TextBox.Text.Equals("")) lampID1TextBox.Text = tmpLampId.ToString();
                     if (broadcast1checkBox.Checked) historyOfSentSchedules.Add(graphPanel.getScheduleForSavingHistory(scheduleName, 0));
                     else historyOfSentSchedules.Add(graphPanel.getScheduleForSavingHistory(scheduleName, Convert.ToInt32(lampID1TextBox.Text)));
                     saveHistoryOfSentSchedules();
@@ -397,6 +401,7 @@ namespace EcoStreet
                         measuringConsumptionAfterSendingTimer.Stop();
                         resetComponentsAfterSendingSchedule();
                         MessageBox.Show(languageClass.getMessageForCorrectSentIntervalsToPanther(language), deviceName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        if (lampID1TextBox.Text.Equals("")) lampID1TextBox.Text = tmpLampId.ToString();
                         if (broadcast1checkBox.Checked) historyOfSentSchedules.Add(graphPanel.getScheduleForSavingHistory(scheduleName, 0));
                         else historyOfSentSchedules.Add(graphPanel.getScheduleForSavingHistory(scheduleName, Convert.ToInt32(lampID1TextBox.Text)));
                         saveHistoryOfSentSchedules();   
@@ -525,6 +530,7 @@ namespace EcoStreet
                 comm.IsTestingDeviceConnection = false;
                 if (comm.IsDeviceConnected)
                 {
+                    if (lampID1TextBox.Text.Equals("")) lampID1TextBox.Text = tmpLampId.ToString();
                     comm.LampID = Convert.ToInt32(lampID1TextBox.Text);
                     comm.IsBroadcastActive = broadcast1checkBox.Checked;
                     comm.IsRemovingIntervalsActive = true;
@@ -551,6 +557,11 @@ namespace EcoStreet
                     MessageBox.Show(languageClass.getMessageForErrorDuringSending(language, serialPortName), applicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     comm.Close();
                 }
+            }
+            else
+            {
+                isWattmeterWorking = true;
+                MessageBox.Show(languageClass.getMessageForErrorDuringSending(language, serialPortName), applicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
     }
 

@@ -348,8 +348,10 @@ namespace EcoStreet
 
                 if (comm.IsDeviceConnected)
                 {
-                    // Empty or non-numeric text makes Convert throw FormatException here, after
-                    // the port has already been opened.
+                    // An emptied box first gets its last valid value back, as when the mouse
+                    // leaves it; the boxes take digits only.
+                    if (lampID3TextBox.Text.Equals("")) lampID3TextBox.Text = tmpLampId.ToString();
+                    if (groupToAssignTextBox.Text.Equals("")) groupToAssignTextBox.Text = tmpGroupToAssign.ToString();
                     comm.LampID = Convert.ToInt32(lampID3TextBox.Text);
                     comm.GroupToAssign = Convert.ToInt16(groupToAssignTextBox.Text);
                     comm.IsGettingComsumptionFromEcobox = false;
@@ -426,6 +428,7 @@ namespace EcoStreet
 
                 if (comm.IsDeviceConnected)
                 {
+                    if (lampID3TextBox.Text.Equals("")) lampID3TextBox.Text = tmpLampId.ToString();
                     comm.LampID = Convert.ToInt32(lampID3TextBox.Text);
                     comm.IsGettingComsumptionFromEcobox = false;
                     comm.IsRemovingAllGroupsActive = true;
@@ -520,6 +523,7 @@ namespace EcoStreet
             graphPanel.adaptivityBeforeMidnightChanged((int)adaptivityBeforeMidnightNumericUpDown.Value);
             graphPanel.adaptivityAfterMidnightChanged((int)adaptivityAfterMidnightNumericUpDown.Value);
             Schedule scheduleToRegistrationFormTransfer;
+            if (lampID1TextBox.Text.Equals("")) lampID1TextBox.Text = tmpLampId.ToString();
             if (broadcast1checkBox.Checked) scheduleToRegistrationFormTransfer = graphPanel.getScheduleForSavingHistory(scheduleName, 0);
             else scheduleToRegistrationFormTransfer = graphPanel.getScheduleForSavingHistory(scheduleName, Convert.ToInt32(lampID1TextBox.Text));
             RegisterScheduleForm registerScheduleForm = new RegisterScheduleForm(evidenceOfSchedules, scheduleToRegistrationFormTransfer, language, applicationName, isBriletorVersionOfApplication);
@@ -787,14 +791,18 @@ namespace EcoStreet
                     bitmapStream.Position = 0;
                     XImage image = XImage.FromStream(bitmapStream);
                     graph.DrawImage(image, 0, 115);
+                    graph.Dispose();
                     doc.Save(saveFileDialog.FileName);
                     doc.Close();
+                    image.Dispose();
+                    bitmap.Dispose();
                     graphPanel.IsPrinting = false;
                     // Opens the saved file with the program associated with .pdf.
                     System.Diagnostics.Process.Start(saveFileDialog.FileName);
                 }
                 catch (Exception)
                 {
+                    graphPanel.IsPrinting = false;
                     MessageBox.Show(languageClass.unexpectedErrorDuringExportingToPDFMessage(language), applicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     this.Cursor = Cursors.Arrow;
                 }
@@ -906,6 +914,8 @@ namespace EcoStreet
             else imageToPrint = resizeImage(bitmap, (int)(marginBounds.Width - marginBounds.X - printDocument.DefaultPageSettings.HardMarginX) - 10, (int)(marginBounds.Height - marginBounds.Y - printDocument.DefaultPageSettings.HardMarginY) - 10); 
 
             e.Graphics.DrawImage(imageToPrint, 0, 0);
+            imageToPrint.Dispose();
+            bitmap.Dispose();
             graphPanel.IsPrinting = false;
             // The first call only sets isShowedPreview. Every later call sets isEndedPrinting.
             if (isShowedPreview)

@@ -60,8 +60,13 @@ namespace EcoStreet.Tests
             using (var screen = new Answering(DialogResult.No, registration => click(registration, "saveButton_Click")))
             {
                 var register = Reflect.Field<ComboBox>(form, "evidenceOfSchedulesComboBox");
+                // Registered for one lamp, whose emptied box stands for its last valid ID.
+                Reflect.Field<CheckBox>(form, "broadcast1checkBox").Checked = false;
+                Reflect.Field<TextBox>(form, "lampID1TextBox").Text = "4";
+                Reflect.Field<TextBox>(form, "lampID1TextBox").Text = "";
                 click(form, "scheduleRegistrationToolStripMenuItem_Click");
                 Assert.NotEqual(-1, register.SelectedIndex);
+                Assert.Equal(4, Reflect.Field<EvidenceOfSchedules>(form, "evidenceOfSchedules").ListOfRegisteredScheduled.Last().LampId);
 
                 Reflect.Call(Reflect.Field<GraphPanel>(form, "graphPanel"), "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 300, 100, 0));
                 Assert.True(Answering.Wait(() => register.SelectedIndex == -1, 3));
@@ -82,6 +87,12 @@ namespace EcoStreet.Tests
                 Assert.True(Answering.Wait(() => !Reflect.Field<GraphPanel>(form, "graphPanel").IsSendingDataToEcobox));
                 Assert.Equal(texts.getErasingScheduleLabelText(language), Reflect.Field<Label>(form, "sendingIntervalsLabel").Text);
                 Assert.Empty(screen.Messages);
+
+                // A port that cannot be opened is told, and the wattmeter may go on.
+                Reflect.Set(form, "serialPortName", ecobox.Port + "-missing");
+                click(form, "eraseScheduleButton_Click");
+                Assert.Equal(texts.getMessageForErrorDuringSending(language, ecobox.Port + "-missing"), screen.Messages.Single());
+                Assert.True(Reflect.Field<bool>(form, "isWattmeterWorking"));
             }
         }
 
@@ -93,14 +104,22 @@ namespace EcoStreet.Tests
             using (var screen = new Answering())
             {
                 Reflect.Field<TextBox>(form, "groupToAssignTextBox").Text = "5";
-                Reflect.Field<TextBox>(form, "lampID3TextBox").Text = "2";
-                click(form, "assignGroupsButton_Click");
                 Reflect.Field<TextBox>(form, "lampID3TextBox").Text = "3";
                 click(form, "assignGroupsButton_Click");
+                // Emptied boxes stand for their last valid values: group 5 to lamp 2.
+                Reflect.Field<TextBox>(form, "lampID3TextBox").Text = "2";
+                Reflect.Field<TextBox>(form, "lampID3TextBox").Text = "";
+                Reflect.Field<TextBox>(form, "groupToAssignTextBox").Text = "";
+                click(form, "assignGroupsButton_Click");
+                Reflect.Field<TextBox>(form, "lampID3TextBox").Text = "";
+                click(form, "eraseAllGroups_Click");
 
-                Assert.True(Answering.Wait(() => screen.Messages.Count == 2));
-                Assert.Equal(texts.getMessageForCorrectAssigningGroupsToPanther(language), screen.Messages[0]);
-                Assert.Equal(texts.getMessageForInCorrectSentDataForAssigningGroupsToPanther(language), screen.Messages[1]);
+                Assert.True(Answering.Wait(() => screen.Messages.Count == 3));
+                Assert.Equal(texts.getMessageForInCorrectSentDataForAssigningGroupsToPanther(language), screen.Messages[0]);
+                Assert.Equal(texts.getMessageForCorrectAssigningGroupsToPanther(language), screen.Messages[1]);
+                Assert.Equal(texts.getMessageForRemovingGroupsToPanther(language), screen.Messages[2]);
+                Assert.Equal("2", Reflect.Field<TextBox>(form, "lampID3TextBox").Text);
+                Assert.True(Reflect.Field<bool>(form, "isWattmeterWorking"));
             }
         }
 
@@ -125,6 +144,28 @@ namespace EcoStreet.Tests
         }
 
         [Fact]
+        public void CancelledClosingLeavesTheWattmeterRunning()
+        {
+            using (var ecobox = new StandInEcobox())
+            using (var form = formOn(ecobox))
+            using (var screen = new Answering(DialogResult.Cancel))
+            {
+                var chart = Reflect.Field<GraphPanel>(form, "graphPanel");
+                form.Show();
+                click(form, "showAndStartPowerConsumptionButton_Click");
+                Reflect.Call(chart, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 300, 100, 0));
+                form.Close();
+                // The wattmeter's timer hides its panel within a tick once its threads are told to quit.
+                Answering.Wait(() => false, 1);
+
+                Assert.Equal(texts.getMessageForSavingSchedule(language), screen.Messages.Single());
+                Assert.True(Reflect.Field<Panel>(form, "powerConsumptionPanel").Visible);
+                click(form, "hidePowerConsumptionPanelButton_Click");
+                chart.IsNewScheduletWithoutChanges = true;
+            }
+        }
+
+        [Fact]
         public void SimulationToAGroupThatNoLampHoldsPlaysOnAndCanBeStopped()
         {
             using (var ecobox = new StandInEcobox("--lamps 1,2"))
@@ -141,6 +182,32 @@ namespace EcoStreet.Tests
                 click(form, "stopSimulationButton_Click");
 
                 Assert.True(stoppable);
+                Assert.Empty(screen.Messages);
+            }
+        }
+
+        [Fact]
+        public void SimulationTakesTheLastLampIdWhenItsBoxWasEmptied()
+        {
+            using (var ecobox = new StandInEcobox())
+            using (var form = formOn(ecobox))
+            using (var screen = new Answering())
+            {
+                var lampId = Reflect.Field<TextBox>(form, "lampID2TextBox");
+                var comm = Reflect.Field<Communication>(form, "comm");
+                Reflect.Field<RadioButton>(form, "lampIDRadioButton").Checked = true;
+                lampId.Text = "3";
+                lampId.Text = "";
+                click(form, "startSimulationButton_Click");
+                Assert.Equal(3, comm.LampID);
+
+                // Paused, Space sends the IDs again.
+                click(form, "playSimulationButton_Click");
+                lampId.Text = "";
+                Reflect.Call(form, "EcoStreetForm_KeyDown", null, new KeyEventArgs(Keys.Space));
+                Assert.Equal(3, comm.LampID);
+                Assert.Equal(-1, comm.RealSimulationIntenzity);
+                click(form, "stopSimulationButton_Click");
                 Assert.Empty(screen.Messages);
             }
         }
