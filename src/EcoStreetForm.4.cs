@@ -127,7 +127,8 @@ namespace EcoStreet
         private void oAplikáciíToolStripMenuItem_Click(object sender, EventArgs e)
         {
 
-            new AboutApplication(isBriletorVersionOfApplication,language).ShowDialog();
+            using (AboutApplication aboutApplication = new AboutApplication(isBriletorVersionOfApplication,language))
+                aboutApplication.ShowDialog();
         }
 
         private void historyOfSentSchedulesToolStripMenuItem_Click(object sender, EventArgs e)
@@ -337,6 +338,7 @@ namespace EcoStreet
                     evidenceOfSchedules.ListOfRegisteredScheduled[evidenceOfSchedulesComboBox.SelectedIndex],evidenceOfSchedules);
 
                 autSchSending.ShowDialog();
+                autSchSending.Dispose();
 
                 // The evidence is saved after the dialog because the dialog receives the same
                 // evidenceOfSchedules object.

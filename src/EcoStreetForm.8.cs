@@ -66,6 +66,7 @@ namespace EcoStreet
                 printPreviewDialog1.Dispose();
                 printDocument.Dispose();
             }
+            printDialog1.Dispose();
         }
         #endregion
 
@@ -99,20 +100,23 @@ namespace EcoStreet
             // The power consumption panel is hidden before the modal dialog opens on the same
             // serial port.
             hidePowerConsumptionPanelButton.PerformClick();
-            new CLOForm(serialPortName,language,applicationName).ShowDialog();
+            using (CLOForm cloForm = new CLOForm(serialPortName,language,applicationName))
+                cloForm.ShowDialog();
         }
 
         //limit max power input
         private void limitOfMaxPowerInputToolStripMenuItem_Click(object sender, EventArgs e)
         {
             hidePowerConsumptionPanelButton.PerformClick();
-            new LimitForPowerInputForm(serialPortName,language,applicationName).ShowDialog();
+            using (LimitForPowerInputForm limitForm = new LimitForPowerInputForm(serialPortName,language,applicationName))
+                limitForm.ShowDialog();
         }
 
         private void assigningOrChangingIdToolStripMenuItem_Click(object sender, EventArgs e)
         {
             hidePowerConsumptionPanelButton.PerformClick();
-            new ChangeIdForm(serialPortName, language, applicationName).ShowDialog();
+            using (ChangeIdForm changeIdForm = new ChangeIdForm(serialPortName, language, applicationName))
+                changeIdForm.ShowDialog();
         }
         #endregion
 

@@ -652,10 +652,11 @@ namespace EcoStreet
                 Image theImage = listOfFlagsForCountries[e.Index];
 
                 e.Graphics.DrawImage(theImage, e.Bounds.X + 1, e.Bounds.Y + 1, 30, 20);
-                e.Graphics.DrawRectangle(new Pen(Color.Black, 1), e.Bounds.X + 1, e.Bounds.Y + 1, 30, 20);
+                e.Graphics.DrawRectangle(Pens.Black, e.Bounds.X + 1, e.Bounds.Y + 1, 30, 20);
                 // The text starts 38 px right of the item edge, clear of the 30 px flag at offset
                 // 1. It uses a fixed 9 pt size in the combo's font family.
-                e.Graphics.DrawString(countryComboBox.Items[e.Index].ToString(), new Font(countryComboBox.Font.FontFamily, 9), Brushes.Black, new RectangleF(e.Bounds.X + 38, e.Bounds.Y + 4, e.Bounds.Width, e.Bounds.Height));
+                using (Font font = new Font(countryComboBox.Font.FontFamily, 9))
+                    e.Graphics.DrawString(countryComboBox.Items[e.Index].ToString(), font, Brushes.Black, new RectangleF(e.Bounds.X + 38, e.Bounds.Y + 4, e.Bounds.Width, e.Bounds.Height));
                 e.DrawFocusRectangle();
             }
             catch { }
