@@ -83,8 +83,9 @@ namespace EcoStreet
                 // The flag fills a 30x20 box at a 1 px inset. The text starts at X+38, just right
                 // of the flag and its border.
                 e.Graphics.DrawImage(myImage, e.Bounds.X+1, e.Bounds.Y+1, 30, 20);
-                e.Graphics.DrawRectangle(new Pen(Color.Black, 1), e.Bounds.X+1, e.Bounds.Y+1, 30, 20);
-                e.Graphics.DrawString(this.countryComboBox.Items[e.Index].ToString(), new Font(countryComboBox.Font.FontFamily, 9),
+                e.Graphics.DrawRectangle(Pens.Black, e.Bounds.X+1, e.Bounds.Y+1, 30, 20);
+                using (Font font = new Font(countryComboBox.Font.FontFamily, 9))
+                    e.Graphics.DrawString(this.countryComboBox.Items[e.Index].ToString(), font,
                                                                                             Brushes.Black, new RectangleF(e.Bounds.X+38, e.Bounds.Y+4,
                                                                                             e.Bounds.Width, e.Bounds.Height));
                 e.DrawFocusRectangle();

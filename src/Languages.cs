@@ -250,7 +250,7 @@ namespace EcoStreet
                 case "French":
                     return "";
                 default:
-                    return "Uložiť...";
+                    return "Uložiť ako...";
             }
         }
 
@@ -1134,8 +1134,8 @@ namespace EcoStreet
                     retValue[1] = "";
                     return retValue;
                 default:
-                    retValue[0] = "Chybne zadany udaj do tabuľky.";
-                    retValue[1] = "Je možné zadať iba prirodzené čísla.";
+                    retValue[0] = "Nie je možné nastaviť dĺžku intervalu,";
+                    retValue[1] = "lebo bol presiahnutý ich maximálny počet.";
                     return retValue;
             }
         }
@@ -3301,7 +3301,7 @@ namespace EcoStreet
                 case "French":
                     return "";
                 default:
-                    return "Zariadenie " + deviceName + " nenájdené na porte " + comPortName.ToString();
+                    return "x Zariadenie " + deviceName + " nenájdené na porte " + comPortName.ToString();
             }
         }
 
@@ -4515,7 +4515,7 @@ namespace EcoStreet
                 case "English":
                     return "Sequence registration was not successful. Failed to save the sequence into registered sequences.";
                 case "Russian":
-                    return "Установка графика не была успешной. График не удалось сохранить в списке регистрированных графиков."; 
+                    return "Регистрация графика не была успешной. График не удалось сохранить в списке регистрированных графиков."; 
                 case "Czech":
                     return "Registrace harmonogramu byla neúspěšná. Nepodařilo se uložit harmonogram mezi registrované harmonogramy.";
                 case "French":
@@ -4858,7 +4858,7 @@ namespace EcoStreet
                 case "Russian":
                     return "Список регистрированных графиков (*.lrs)|*.lrs";
                 case "Czech":
-                    return "Seznam registrovaných harmonogramů (*. LRS) | *. LRS";
+                    return "Seznam registrovaných harmonogramů (*.lrs)|*.lrs";
                 case "French":
                     return "";
                 default:
@@ -5476,7 +5476,7 @@ namespace EcoStreet
                 case "French":
                     return "";
                 default:
-                    return "Odoslanie limitu maximálneho príkonu zlyhalo tok zlyhalo.\nProsím, zopakujte odoslanie ešte raz.";
+                    return "Odoslanie limitu maximálneho príkonu zlyhalo.\nProsím, zopakujte odoslanie ešte raz.";
             }
         }
 

@@ -179,6 +179,26 @@ namespace EcoStreet.Tests
         }
 
         [Fact]
+        public void RegisterExportedInCzechIsImportedBack()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            using (var form = new EcoStreetForm(new string[0]))
+            using (new Answering(DialogResult.Yes, fileDialog => Answering.ChooseFile(fileDialog, file)))
+            {
+                Reflect.Field<RadioButton>(form, "czechLanguageRadioButton").Checked = true;
+                var evidence = Reflect.Field<EvidenceOfSchedules>(form, "evidenceOfSchedules");
+                evidence.ListOfRegisteredScheduled.Add(new Schedule { ScheduleId = 9, ScheduleName = "Export" });
+                Reflect.Call(form, "exportButton_Click", null, EventArgs.Empty);
+                Assert.True(File.Exists(file + ".lrs"));
+
+                file += ".lrs";
+                evidence.ListOfRegisteredScheduled.Clear();
+                Reflect.Call(form, "importButton_Click", null, EventArgs.Empty);
+                Assert.Equal("Export", Reflect.Field<EvidenceOfSchedules>(form, "evidenceOfSchedules").ListOfRegisteredScheduled.Last().ScheduleName);
+            }
+        }
+
+        [Fact]
         public void CountryChosenInCountrySettingsIsTheNextStartsCountry()
         {
             string countryFile = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "BRILETOR", "country.dat");

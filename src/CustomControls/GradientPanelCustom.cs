@@ -566,6 +566,8 @@ namespace CustomControls
                 GraphicsPath borderPath = new GraphicsPath();
                 if (radius > 0)
                 {
+                    shadowPath.Dispose();
+                    borderPath.Dispose();
                     shadowPath = GetRoundPath(rect2, radius);
                     borderPath = GetRoundPath(rect1, radius);
                 }
@@ -647,9 +649,14 @@ namespace CustomControls
                     }
                 }
                 e.Graphics.FillPath(brush, borderPath);
+                brush.Dispose();
                 // The border is drawn at alpha 180, so the fill beneath shows through it. A
                 // BorderWidth of 0 or less skips the border.
-                if (borderWidth > 0) e.Graphics.DrawPath(new Pen(Color.FromArgb(180, borderColor), this.borderWidth), borderPath);
+                if (borderWidth > 0)
+                    using (Pen borderPen = new Pen(Color.FromArgb(180, borderColor), this.borderWidth))
+                        e.Graphics.DrawPath(borderPen, borderPath);
+                shadowPath.Dispose();
+                borderPath.Dispose();
 
                 if (image != null)
                 {
