@@ -138,10 +138,11 @@ namespace EcoStreet
                 }
                 catch (Exception)
                 {
-                    //event operation exception while communicating with device
-                    // The port and the dialog are released, and the failure is told.
+                    // Releases the port and the dialog when an exception ends the operation, and
+                    // tells of the failure.
                     comm.Close();
                     enableComponents();
+                    //event operation exception while communicating with device
                     MessageBox.Show(languageClass.getAssigningOfIDFailedText(language), applicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
