@@ -613,7 +613,7 @@ namespace EcoStreet
         /// Accepts only digits and control keys such as Backspace. Pasted text bypasses this, which
         /// is why the TextChanged handlers catch parse errors.
         /// </summary>
-        private void idOfLumpTextBox_KeyPress(object sender, KeyPressEventArgs e)
+        private void idTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (!Char.IsDigit(e.KeyChar) && !Char.IsControl(e.KeyChar)) e.Handled = true;           
         }

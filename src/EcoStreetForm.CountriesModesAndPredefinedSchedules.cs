@@ -104,11 +104,11 @@ namespace EcoStreet
                 // guide opens only when the application was started from its own folder. The
                 // message instead shows the full path next to the executable, e.g.
                 // "C:\Apps\Planner.exe" becomes "C:\Apps\" and the guide path is appended.
-                String pathOfInstructions1 = Assembly.GetExecutingAssembly().Location.Replace(Assembly.GetExecutingAssembly().GetName().Name + ".exe", "");
+                String pathOfInstructions = Assembly.GetExecutingAssembly().Location.Replace(Assembly.GetExecutingAssembly().GetName().Name + ".exe", "");
 
-                    pathOfInstructions1 = pathOfInstructions1 + "Prirucka_guide\\sk\\Navod - EcoStreet 2.pdf";
+                    pathOfInstructions = pathOfInstructions + "Prirucka_guide\\sk\\Navod - EcoStreet 2.pdf";
 
-                MessageBox.Show(languageClass.getMessageForFailedOpenGuide(language,pathOfInstructions1),
+                MessageBox.Show(languageClass.getMessageForFailedOpenGuide(language,pathOfInstructions),
                    applicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }

@@ -257,10 +257,10 @@ namespace EcoStreet
         {
             try
             {
-                // Only the first line is read. A missing file, an empty file (strArray[0] throws)
+                // Only the first line is read. A missing file, an empty file (lines[0] throws)
                 // or a non-numeric line all fall through to the catch and use defaultCountry.
-                string[] strArray = File.ReadAllLines(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\BRILETOR\country.dat");
-                startUpIndexOfCountry = Convert.ToInt32(strArray[0]);
+                string[] lines = File.ReadAllLines(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\BRILETOR\country.dat");
+                startUpIndexOfCountry = Convert.ToInt32(lines[0]);
                 countryComboBox.SelectedIndex = listOfIDsOfCountriesForCombobox.IndexOf(startUpIndexOfCountry);
                 // An ID that is not in the list gives IndexOf = -1, which clears the selection and
                 // reads back as -1.
@@ -354,11 +354,11 @@ namespace EcoStreet
                                 Thread.Sleep(10);
                             }
                             // The read flag can stay set after measuring has stopped. It is
-                            // cleared here so the start byte is not held back, and test1 counts
-                            // how often this happens.
+                            // cleared here so the start byte is not held back, and
+                            // countOfClearedConsumptionReadFlags counts how often this happens.
                             if (comm.IsGettingComsumptionFromEcobox)
                             {
-                                test1++;
+                                countOfClearedConsumptionReadFlags++;
                                 comm.IsGettingComsumptionFromEcobox = false;
                             }
 
@@ -385,14 +385,14 @@ namespace EcoStreet
                         comm.IsTestingDeviceConnection = false;
 
                         // If the device answers the test, the start byte is resent and the wait
-                        // restarts; test2 counts these resends. If it does not, the simulation is
-                        // stopped and the send error is shown.
+                        // restarts; countOfResentStartBytes counts these resends. If it does not,
+                        // the simulation is stopped and the send error is shown.
                         if (comm.IsDeviceConnected)
                         {
                             comm.sendStartByteForRealSimulation();
                             Thread.Sleep(100);
                             sendingDataTimeout = 0;
-                            test2++;
+                            countOfResentStartBytes++;
                         }
                         else
                         {
@@ -439,8 +439,8 @@ namespace EcoStreet
 
         private void startSimulationButton_Click(object sender, EventArgs e)
         {
-            test1 = 0;
-            test2 = 0;
+            countOfClearedConsumptionReadFlags = 0;
+            countOfResentStartBytes = 0;
             // The old timer is stopped before a new one replaces it, so the previous Tick handler
             // stops firing.
             simulationTimer.Stop();
@@ -474,7 +474,7 @@ namespace EcoStreet
             graphPanel.Comm = comm;
             // Answering Yes after a failed open or test still starts the simulation. Ticks then
             // skip sending because the port is closed.
-            bool test = true;
+            bool isStartingSimulation = true;
             if (!comm.Open(serialPortName, baudrate, 8, Parity.None, StopBits.One))
             {
 
@@ -482,7 +482,7 @@ namespace EcoStreet
                     applicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Information);
                 if (dr == DialogResult.No)
                 {
-                    test = false;
+                    isStartingSimulation = false;
                 }
             }
             else
@@ -499,7 +499,7 @@ namespace EcoStreet
                         applicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Information);
                     if (dr == DialogResult.No)
                     {
-                        test = false;
+                        isStartingSimulation = false;
                     }
 
 
@@ -510,7 +510,7 @@ namespace EcoStreet
 
             }
 
-            if (test)
+            if (isStartingSimulation)
             {
 
                 comm.IsRealSimulationActive = true;

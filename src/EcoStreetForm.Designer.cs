@@ -875,7 +875,7 @@ namespace EcoStreet
             this.groupToAssignTextBox.TabStop = false;
             this.groupToAssignTextBox.Text = "1";
             this.groupToAssignTextBox.TextChanged += new System.EventHandler(this.groupToAssignTextBox_TextChanged);
-            this.groupToAssignTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.idOfLumpTextBox_KeyPress);
+            this.groupToAssignTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.idTextBox_KeyPress);
             this.groupToAssignTextBox.MouseLeave += new System.EventHandler(this.groupToAssignTextBox_MouseLeave);
             // 
             // assigningGroupsProgressBar
@@ -963,7 +963,7 @@ namespace EcoStreet
             this.lampID3TextBox.TabStop = false;
             this.lampID3TextBox.Text = "1";
             this.lampID3TextBox.TextChanged += new System.EventHandler(this.lampID3TextBox_TextChanged);
-            this.lampID3TextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.idOfLumpTextBox_KeyPress);
+            this.lampID3TextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.idTextBox_KeyPress);
             this.lampID3TextBox.MouseLeave += new System.EventHandler(this.lampID3TextBox_MouseLeave);
             // 
             // lampID3Label
@@ -1164,7 +1164,7 @@ namespace EcoStreet
             this.lampID1TextBox.TabStop = false;
             this.lampID1TextBox.Text = "1";
             this.lampID1TextBox.TextChanged += new System.EventHandler(this.lampID1TextBox_TextChanged);
-            this.lampID1TextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.idOfLumpTextBox_KeyPress);
+            this.lampID1TextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.idTextBox_KeyPress);
             this.lampID1TextBox.MouseLeave += new System.EventHandler(this.lampID1TextBox_MouseLeave);
             // 
             // lampID1Label
@@ -1225,7 +1225,7 @@ namespace EcoStreet
             this.lampID2TextBox.TabStop = false;
             this.lampID2TextBox.Text = "1";
             this.lampID2TextBox.TextChanged += new System.EventHandler(this.lampID2TextBox_TextChanged);
-            this.lampID2TextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.idOfLumpTextBox_KeyPress);
+            this.lampID2TextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.idTextBox_KeyPress);
             this.lampID2TextBox.MouseLeave += new System.EventHandler(this.lampID2TextBox_MouseLeave);
             // 
             // groupIdTextBox
@@ -1237,7 +1237,7 @@ namespace EcoStreet
             this.groupIdTextBox.TabStop = false;
             this.groupIdTextBox.Text = "1";
             this.groupIdTextBox.TextChanged += new System.EventHandler(this.groupIdTextBox_TextChanged);
-            this.groupIdTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.idOfLumpTextBox_KeyPress);
+            this.groupIdTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.idTextBox_KeyPress);
             this.groupIdTextBox.MouseLeave += new System.EventHandler(this.groupIdTextBox_MouseLeave);
             // 
             // groupIDRadioButton

@@ -16,14 +16,14 @@ namespace EcoStreet
             try
             {
                 String fileName = "";
-                OpenFileDialog openFileDialog1 = new OpenFileDialog();
-                openFileDialog1.Filter = languageClass.getTextForFilterInFileDialog(language);
-                openFileDialog1.Title = languageClass.getTextForTitleInOpenFileDialog(language);
-                if (openFileDialog1.ShowDialog() == DialogResult.OK)
+                OpenFileDialog openFileDialog = new OpenFileDialog();
+                openFileDialog.Filter = languageClass.getTextForFilterInFileDialog(language);
+                openFileDialog.Title = languageClass.getTextForTitleInOpenFileDialog(language);
+                if (openFileDialog.ShowDialog() == DialogResult.OK)
                 {
                     isOpening = true;
 
-                    fileName = openFileDialog1.FileName;
+                    fileName = openFileDialog.FileName;
 
                     Serializer serializer = new Serializer(language, applicationName);
                     Schedule newSchedule = serializer.deSerializeSchedule(fileName);

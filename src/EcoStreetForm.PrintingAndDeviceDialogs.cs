@@ -43,30 +43,30 @@ namespace EcoStreet
             isEndedPrinting = false;
             isShowedPreview = false;
 
-            PrintDialog printDialog1 = new PrintDialog();
+            PrintDialog printDialog = new PrintDialog();
             printDocument.DefaultPageSettings.Landscape = true;
-            printDialog1.Document = printDocument;
+            printDialog.Document = printDocument;
 
-            if (printDialog1.ShowDialog() == DialogResult.OK)
+            if (printDialog.ShowDialog() == DialogResult.OK)
             {
-                PrintPreviewDialog printPreviewDialog1 = new PrintPreviewDialog();
+                PrintPreviewDialog printPreviewDialog = new PrintPreviewDialog();
 
-                printPreviewDialog1.StartPosition = FormStartPosition.CenterScreen;
-                printPreviewDialog1.Icon = Properties.Resources.EcoStreet_ico1_on1;
+                printPreviewDialog.StartPosition = FormStartPosition.CenterScreen;
+                printPreviewDialog.Icon = Properties.Resources.EcoStreet_ico1_on1;
 
-                printPreviewDialog1.Document = printDocument;
+                printPreviewDialog.Document = printDocument;
 
-                DialogResult result = printPreviewDialog1.ShowDialog(this);
+                DialogResult result = printPreviewDialog.ShowDialog(this);
 
                 // Cancelling the preview before printing has ended opens the print dialog again.
                 if (result == DialogResult.Cancel && isEndedPrinting == false)
                 {
                     printPage();
                 }
-                printPreviewDialog1.Dispose();
+                printPreviewDialog.Dispose();
                 printDocument.Dispose();
             }
-            printDialog1.Dispose();
+            printDialog.Dispose();
         }
         #endregion
 

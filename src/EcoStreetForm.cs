@@ -52,7 +52,7 @@ namespace EcoStreet
         private bool isPlaying;
         private int sendingDataTimeout;
         private bool showPopUpForLoadingIcon;
-        private int test1, test2;
+        private int countOfClearedConsumptionReadFlags, countOfResentStartBytes;
 
         // Touched by the wattmeter's worker threads.
         private volatile bool quitThread = true, isWattmeterWorking = true, isDisableWattMeter;

@@ -224,7 +224,7 @@ namespace EcoStreet.Tests
                 Reflect.Set(form, "sendingDataTimeout", 1000);
                 Reflect.Call(form, "simulationTimer_Tick", null, EventArgs.Empty);
 
-                Assert.Equal(1, Reflect.Field<int>(form, "test2"));
+                Assert.Equal(1, Reflect.Field<int>(form, "countOfResentStartBytes"));
                 Assert.True(Reflect.Field<Communication>(form, "comm").IsRealSimulationActive);
                 click(form, "stopSimulationButton_Click");
                 Assert.Empty(screen.Messages);

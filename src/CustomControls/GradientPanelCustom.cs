@@ -582,19 +582,19 @@ namespace CustomControls
                 // no shadow appears even if ShadowVisible is true.
                 if ((radius > 0) && (this.ShadowVisible))
                 {
-                    PathGradientBrush pgb2 = new PathGradientBrush(shadowPath);
-                    pgb2.WrapMode = WrapMode.Clamp;
+                    PathGradientBrush shadowBrush = new PathGradientBrush(shadowPath);
+                    shadowBrush.WrapMode = WrapMode.Clamp;
                     shadowBlend = new ColorBlend(3);
                     shadowBlend.Colors = new Color[] { Color.Transparent, Color.FromArgb(180, Color.DimGray), Color.FromArgb(180, Color.DimGray) };
                     // For a path brush, position 0 is the path boundary and 1 its centre. The
                     // shadow is therefore transparent at its edge and reaches alpha 180 within the
                     // outer tenth.
                     shadowBlend.Positions = new float[] { 0.0f, 0.1f, 1.0f };
-                    pgb2.InterpolationColors = shadowBlend;
+                    shadowBrush.InterpolationColors = shadowBlend;
                     // The shadow is filled before the body, so the body covers the overlapping
                     // part and only the right and bottom strips stay visible.
-                    e.Graphics.FillPath(pgb2, shadowPath);
-                    if (pgb2 != null) { pgb2.Dispose(); }
+                    e.Graphics.FillPath(shadowBrush, shadowPath);
+                    if (shadowBrush != null) { shadowBrush.Dispose(); }
                 }
              
                 Brush brush;
