@@ -79,10 +79,9 @@ namespace EcoStreet
             {
                 if (countryComboBox.DroppedDown)
                     e.DrawBackground();
-                Image myImage = this.listOfFlagsForCountries[e.Index];
                 // The flag fills a 30x20 box at a 1 px inset. The text starts at X+38, just right
                 // of the flag and its border.
-                e.Graphics.DrawImage(myImage, e.Bounds.X+1, e.Bounds.Y+1, 30, 20);
+                e.Graphics.DrawImage(this.listOfFlagsForCountries[e.Index], e.Bounds.X+1, e.Bounds.Y+1, 30, 20);
                 e.Graphics.DrawRectangle(Pens.Black, e.Bounds.X+1, e.Bounds.Y+1, 30, 20);
                 using (Font font = new Font(countryComboBox.Font.FontFamily, 9))
                     e.Graphics.DrawString(this.countryComboBox.Items[e.Index].ToString(), font,

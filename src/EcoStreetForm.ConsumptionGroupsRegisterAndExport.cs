@@ -775,7 +775,7 @@ namespace EcoStreet
                 {
                     this.Cursor = Cursors.WaitCursor;
                     Bitmap bitmap = new Bitmap(graphPanel.Width, graphPanel.Height);
-                    Rectangle drawScreenRect = new Rectangle(0, 0, (int)graphPanel.Width, graphPanel.Height);
+                    Rectangle drawScreenRect = new Rectangle(0, 0, graphPanel.Width, graphPanel.Height);
                     graphPanel.IsPrinting = true;
                     graphPanel.Invalidate();
                     graphPanel.DrawToBitmap(bitmap, drawScreenRect);
@@ -903,7 +903,7 @@ namespace EcoStreet
             e.Graphics.SmoothingMode = SmoothingMode.HighQuality;
 
             Bitmap bitmap = new Bitmap(graphPanel.Width, graphPanel.Height);
-            Rectangle drawScreenRect = new Rectangle(0, 0, (int)graphPanel.Width, graphPanel.Height);
+            Rectangle drawScreenRect = new Rectangle(0, 0, graphPanel.Width, graphPanel.Height);
             graphPanel.IsPrinting = true;
             graphPanel.Invalidate();
             graphPanel.DrawToBitmap(bitmap, drawScreenRect);

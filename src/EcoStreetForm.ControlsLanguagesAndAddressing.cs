@@ -506,8 +506,8 @@ namespace EcoStreet
                     // NumericUpDown.Value throws ArgumentOutOfRangeException outside
                     // Minimum..Maximum, so the calculator must return adaptivity values within
                     // these controls' ranges.
-                    adaptivityBeforeMidnightNumericUpDown.Value = (decimal)energySavingCalculatorMainForm.Schedule.AdaptivityBeforeMidnight;
-                    adaptivityAfterMidnightNumericUpDown.Value = (decimal)energySavingCalculatorMainForm.Schedule.AdaptivityAfterMidnight;
+                    adaptivityBeforeMidnightNumericUpDown.Value = energySavingCalculatorMainForm.Schedule.AdaptivityBeforeMidnight;
+                    adaptivityAfterMidnightNumericUpDown.Value = energySavingCalculatorMainForm.Schedule.AdaptivityAfterMidnight;
                     countryComboBox.SelectedIndex = energySavingCalculatorMainForm.Schedule.CountryIndex;
                     // SelectedIndex -1 means no country, so the midnight offset falls back to 0.
                     if (countryComboBox.SelectedIndex == -1) offsetOfMidnightNumericUpDown.Value = 0;

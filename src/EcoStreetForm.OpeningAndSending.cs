@@ -34,8 +34,8 @@ namespace EcoStreet
                     setUpControlButtonsStyleAfterLoadingSchedule(newSchedule);
                     graphPanel.Schedule = newSchedule;
                     restrictionOfIntenzityComboBox.SelectedIndex = (graphPanel.Schedule.IndexOfSelectedTypeLamp);
-                    adaptivityBeforeMidnightNumericUpDown.Value = (decimal)(graphPanel.Schedule.AdaptivityBeforeMidnight);
-                    adaptivityAfterMidnightNumericUpDown.Value = (decimal)(graphPanel.Schedule.AdaptivityAfterMidnight);
+                    adaptivityBeforeMidnightNumericUpDown.Value = graphPanel.Schedule.AdaptivityBeforeMidnight;
+                    adaptivityAfterMidnightNumericUpDown.Value = graphPanel.Schedule.AdaptivityAfterMidnight;
                     scheduleName = graphPanel.Schedule.FileName;
                     this.Text = scheduleName + " - " + titleName;
                     chooseWhichTextForActualRunType();
@@ -104,8 +104,8 @@ namespace EcoStreet
                 setUpControlButtonsStyleAfterLoadingSchedule(newSchedule);
                 graphPanel.Schedule = newSchedule;
                 restrictionOfIntenzityComboBox.SelectedIndex = (graphPanel.Schedule.IndexOfSelectedTypeLamp);
-                adaptivityBeforeMidnightNumericUpDown.Value = (decimal)graphPanel.Schedule.AdaptivityBeforeMidnight;
-                adaptivityAfterMidnightNumericUpDown.Value = (decimal)graphPanel.Schedule.AdaptivityAfterMidnight;
+                adaptivityBeforeMidnightNumericUpDown.Value = graphPanel.Schedule.AdaptivityBeforeMidnight;
+                adaptivityAfterMidnightNumericUpDown.Value = graphPanel.Schedule.AdaptivityAfterMidnight;
                 scheduleName = graphPanel.Schedule.FileName;
                 this.Text = scheduleName + " - " + titleName;
                 chooseWhichTextForActualRunType();
@@ -136,8 +136,8 @@ namespace EcoStreet
                 setUpControlButtonsStyleAfterLoadingSchedule(schedule);
                 graphPanel.Schedule = schedule;
                 restrictionOfIntenzityComboBox.SelectedIndex = (graphPanel.Schedule.IndexOfSelectedTypeLamp);
-                adaptivityBeforeMidnightNumericUpDown.Value = (decimal)(graphPanel.Schedule.AdaptivityBeforeMidnight);
-                adaptivityAfterMidnightNumericUpDown.Value = (decimal)(graphPanel.Schedule.AdaptivityAfterMidnight);
+                adaptivityBeforeMidnightNumericUpDown.Value = graphPanel.Schedule.AdaptivityBeforeMidnight;
+                adaptivityAfterMidnightNumericUpDown.Value = graphPanel.Schedule.AdaptivityAfterMidnight;
                 scheduleName = graphPanel.Schedule.FileName;
                 this.Text = scheduleName + " - " + titleName;
                 chooseWhichTextForActualRunType();
@@ -452,7 +452,7 @@ namespace EcoStreet
             {
                 result = getConsumptionsFromEcobox();
             }
-            else if(comm.Open(serialPortName, 9600, 8, Parity.None, StopBits.One))
+            else if(comm.Open(serialPortName, baudrate, 8, Parity.None, StopBits.One))
             {
                 result = getConsumptionsFromEcobox();
             }

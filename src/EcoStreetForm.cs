@@ -649,9 +649,7 @@ namespace EcoStreet
                 // The flag list is read by the item's index. It must be in the same order as
                 // countryComboBox.Items and at least as long. e.Index is -1 when there is no item
                 // to draw, and that read throws.
-                Image theImage = listOfFlagsForCountries[e.Index];
-
-                e.Graphics.DrawImage(theImage, e.Bounds.X + 1, e.Bounds.Y + 1, 30, 20);
+                e.Graphics.DrawImage(listOfFlagsForCountries[e.Index], e.Bounds.X + 1, e.Bounds.Y + 1, 30, 20);
                 e.Graphics.DrawRectangle(Pens.Black, e.Bounds.X + 1, e.Bounds.Y + 1, 30, 20);
                 // The text starts 38 px right of the item edge, clear of the 30 px flag at offset
                 // 1. It uses a fixed 9 pt size in the combo's font family.

@@ -44,8 +44,7 @@ namespace EcoStreet
         {
             // The endpoints are Point structs, so changing the copy's endpoints never moves this
             // line's endpoints.
-            IntervalLine il = new IntervalLine(startPointOfLine, endPointOfLine, heightOfReducedIntenzity, sideOfInterval);
-            return il;
+            return new IntervalLine(startPointOfLine, endPointOfLine, heightOfReducedIntenzity, sideOfInterval);
         }
 
     }

@@ -55,8 +55,7 @@ namespace EcoStreet
         /// </summary>
         public Line clone()
         {
-            Line l = new Line(startPointOfLine, endPointOfLine);
-            return l;
+            return new Line(startPointOfLine, endPointOfLine);
         }
 
     }

@@ -529,7 +529,7 @@ namespace CustomControls
                 // Shifts drawing into the parent's coordinates so the parent paints the part of
                 // itself that lies under this panel. For a panel at Left 30, Top 20, the parent's
                 // point (30,20) lands on this control's (0,0).
-                e.Graphics.TranslateTransform((float)-this.Left, (float)-this.Top);
+                e.Graphics.TranslateTransform(-this.Left, -this.Top);
                 Rectangle clipRectangle = e.ClipRectangle;
                 // The clip rectangle must move by the same offset, or the parent would clip to the
                 // wrong region of its own surface.
